@@ -1,0 +1,871 @@
+/*
+ * Lets managed code subscribe to the status bar control's eight notifications through ordinary C#
+ * events. IStatusBarXEvents_EventProvider wraps the control's IConnectionPointContainer. The first
+ * add looks up the event connection point; every add then creates a fresh
+ * IStatusBarXEvents_SinkHelper, advises it, stores the returned cookie and the handler in it, and
+ * keeps it in a shared list. A remove finds the first sink holding an equal handler for that event
+ * and unadvises its cookie; when that was the last sink in the list, it releases the connection
+ * point so the next add starts over. Every add and remove accessor locks the provider object,
+ * because they all share the list and the connection point.
+ */
+namespace MiteVo
+{
+	using System;
+	using System.Collections;
+	using System.Runtime.InteropServices;
+	using System.Runtime.InteropServices.ComTypes;
+	using System.Threading;
+
+	[ComVisible(true)]
+	public delegate void IStatusBarXEvents_OnClickEventHandler();
+
+	[ComVisible(true)]
+	public partial interface IStatusBarXEvents_Event
+	{
+		/// <summary>
+		/// Negative dispatch IDs are the range COM reserves for standard members. Each event here
+		/// must keep the ID the status bar raises it under, or its handlers will never run.
+		/// </summary>
+		[DispId(-600)]
+		[method: ComVisible(false)]
+		event IStatusBarXEvents_OnClickEventHandler OnClick;
+	}
+
+	[ComVisible(true)]
+	public delegate void IStatusBarXEvents_OnActivateEventHandler();
+
+	public partial interface IStatusBarXEvents_Event
+	{
+		[DispId(-603)]
+		[method: ComVisible(false)]
+		event IStatusBarXEvents_OnActivateEventHandler OnActivate;
+	}
+
+	[ComVisible(true)]
+	public delegate void IStatusBarXEvents_OnDblClickEventHandler();
+
+	public partial interface IStatusBarXEvents_Event
+	{
+		[DispId(-601)]
+		[method: ComVisible(false)]
+		event IStatusBarXEvents_OnDblClickEventHandler OnDblClick;
+	}
+
+	/// <summary>
+	/// This delegate takes no arguments, so a handler learns that a key was pressed but receives no
+	/// key code.
+	/// </summary>
+	[ComVisible(true)]
+	public delegate void IStatusBarXEvents_OnKeyPressEventHandler();
+
+	public partial interface IStatusBarXEvents_Event
+	{
+		[DispId(-602)]
+		[method: ComVisible(false)]
+		event IStatusBarXEvents_OnKeyPressEventHandler OnKeyPress;
+	}
+
+	[ComVisible(true)]
+	public delegate void IStatusBarXEvents_OnDeactivateEventHandler();
+
+	public partial interface IStatusBarXEvents_Event
+	{
+		[DispId(-604)]
+		[method: ComVisible(false)]
+		event IStatusBarXEvents_OnDeactivateEventHandler OnDeactivate;
+	}
+
+	[ComVisible(true)]
+	public delegate void IStatusBarXEvents_OnDestroyEventHandler();
+
+	public partial interface IStatusBarXEvents_Event
+	{
+		[DispId(-606)]
+		[method: ComVisible(false)]
+		event IStatusBarXEvents_OnDestroyEventHandler OnDestroy;
+	}
+
+	[ComVisible(true)]
+	public delegate void IStatusBarXEvents_OnPaintEventHandler();
+
+	public partial interface IStatusBarXEvents_Event
+	{
+		[DispId(-607)]
+		[method: ComVisible(false)]
+		event IStatusBarXEvents_OnPaintEventHandler OnPaint;
+	}
+
+	[ComVisible(true)]
+	public delegate void IStatusBarXEvents_OnCreateEventHandler();
+
+	public partial interface IStatusBarXEvents_Event
+	{
+		[DispId(-605)]
+		[method: ComVisible(false)]
+		event IStatusBarXEvents_OnCreateEventHandler OnCreate;
+	}
+
+	/// <summary>
+	/// Each instance serves a single subscription. The provider sets exactly one of its delegate
+	/// fields, so on any call only the matching method forwards and the others return without
+	/// effect.
+	/// </summary>
+	[ComVisible(false)]
+	public sealed class IStatusBarXEvents_SinkHelper : IStatusBarXEvents
+	{
+		public IStatusBarXEvents_OnClickEventHandler m_OnClickDelegate;
+
+		public IStatusBarXEvents_OnActivateEventHandler m_OnActivateDelegate;
+
+		public IStatusBarXEvents_OnDblClickEventHandler m_OnDblClickDelegate;
+
+		public IStatusBarXEvents_OnKeyPressEventHandler m_OnKeyPressDelegate;
+
+		public IStatusBarXEvents_OnDeactivateEventHandler m_OnDeactivateDelegate;
+
+		public IStatusBarXEvents_OnDestroyEventHandler m_OnDestroyDelegate;
+
+		public IStatusBarXEvents_OnPaintEventHandler m_OnPaintDelegate;
+
+		public IStatusBarXEvents_OnCreateEventHandler m_OnCreateDelegate;
+
+		/// <summary>
+		/// Holds the cookie from IConnectionPoint.Advise. It is 0 until the provider stores it
+		/// right after Advise, and the provider hands it back to Unadvise when this sink is
+		/// removed.
+		/// </summary>
+		public int m_dwCookie;
+
+		public void OnClick()
+		{
+			if (this.m_OnClickDelegate != null)
+			{
+				this.m_OnClickDelegate();
+				return;
+			}
+		}
+
+		public void OnActivate()
+		{
+			if (this.m_OnActivateDelegate != null)
+			{
+				this.m_OnActivateDelegate();
+				return;
+			}
+		}
+
+		public void OnDblClick()
+		{
+			if (this.m_OnDblClickDelegate != null)
+			{
+				this.m_OnDblClickDelegate();
+				return;
+			}
+		}
+
+		/// <summary>
+		/// Nothing is passed through here, because the matching delegate carries no key data.
+		/// </summary>
+		public void OnKeyPress()
+		{
+			if (this.m_OnKeyPressDelegate != null)
+			{
+				this.m_OnKeyPressDelegate();
+				return;
+			}
+		}
+
+		public void OnDeactivate()
+		{
+			if (this.m_OnDeactivateDelegate != null)
+			{
+				this.m_OnDeactivateDelegate();
+				return;
+			}
+		}
+
+		public void OnDestroy()
+		{
+			if (this.m_OnDestroyDelegate != null)
+			{
+				this.m_OnDestroyDelegate();
+				return;
+			}
+		}
+
+		public void OnPaint()
+		{
+			if (this.m_OnPaintDelegate != null)
+			{
+				this.m_OnPaintDelegate();
+				return;
+			}
+		}
+
+		public void OnCreate()
+		{
+			if (this.m_OnCreateDelegate != null)
+			{
+				this.m_OnCreateDelegate();
+				return;
+			}
+		}
+
+		/// <summary>
+		/// A new sink starts with cookie 0 and every handler null. The provider advises it before
+		/// storing its handler, so anything the control sends in that gap is ignored.
+		/// </summary>
+		internal IStatusBarXEvents_SinkHelper()
+		{
+			this.m_dwCookie = 0;
+			this.m_OnClickDelegate = null;
+			this.m_OnActivateDelegate = null;
+			this.m_OnDblClickDelegate = null;
+			this.m_OnKeyPressDelegate = null;
+			this.m_OnDeactivateDelegate = null;
+			this.m_OnDestroyDelegate = null;
+			this.m_OnPaintDelegate = null;
+			this.m_OnCreateDelegate = null;
+		}
+	}
+
+	internal sealed partial class IStatusBarXEvents_EventProvider : IStatusBarXEvents_Event, IDisposable
+	{
+		/// <summary>
+		/// The object the provider was built on. It is only queried in Init, so the connection
+		/// point can be looked up again after a full release.
+		/// </summary>
+		private IConnectionPointContainer m_ConnectionPointContainer;
+
+		/// <summary>
+		/// Lists every sink currently advised, across all eight events. It is null before the first
+		/// add and again after the last sink is removed, and its count before a removal decides
+		/// whether the connection point is released.
+		/// </summary>
+		private ArrayList m_aEventSinkHelpers;
+
+		/// <summary>
+		/// The connection point for the status bar's event interface. Null means it has not been
+		/// looked up yet or has been released, which makes the next add call Init.
+		/// </summary>
+		private IConnectionPoint m_ConnectionPoint;
+
+		/// <summary>
+		/// Looks up the connection point by interface ID and starts an empty sink list. The Guid
+		/// constructor used here requires exactly 16 bytes, and those bytes alone decide which
+		/// event interface the lookup asks for.
+		/// </summary>
+		private void Init()
+		{
+			IConnectionPoint connectionPoint = null;
+			Guid riid = new Guid(new byte[]
+			{
+				146,
+				132,
+				202,
+				165,
+				169,
+				78,
+				157,
+				67,
+				161,
+				62,
+				71,
+				80,
+				132,
+				237,
+				70,
+				90
+			});
+			// If the container cannot supply this connection point, the call throws.
+			// m_ConnectionPoint is then still null, so the next add retries the lookup.
+			this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out connectionPoint);
+			this.m_ConnectionPoint = (IConnectionPoint)connectionPoint;
+			// The list is created only here, so it exists exactly while a connection point is
+			// held.
+			this.m_aEventSinkHelpers = new ArrayList();
+		}
+
+		/// <summary>
+		/// The add and remove accessors below share their shape with the seven other events; only
+		/// the delegate field they set or compare differs.
+		/// </summary>
+		public event IStatusBarXEvents_OnActivateEventHandler OnActivate
+		{
+			add
+			{
+				// Locking the provider itself serialises this add with every other add and remove,
+				// since all of them touch the same list and connection point.
+				Monitor.Enter(this);
+				try
+				{
+					// The lookup is lazy: no connection is made until the first handler of any
+					// event is added, and again after the last one was removed.
+					if (this.m_ConnectionPoint == null)
+					{
+						this.Init();
+					}
+					// Every add gets its own sink and its own Advise call. Adding the same handler
+					// twice therefore creates two connections and needs two removes.
+					IStatusBarXEvents_SinkHelper iStatusBarXEvents_SinkHelper = new IStatusBarXEvents_SinkHelper();
+					int dwCookie;
+					// Advise runs before the handler is stored, so a notification arriving in
+					// between reaches a sink whose field is still null and is ignored. If Advise
+					// throws, the sink is never listed and the finally block still releases the
+					// lock.
+					this.m_ConnectionPoint.Advise(iStatusBarXEvents_SinkHelper, out dwCookie);
+					iStatusBarXEvents_SinkHelper.m_dwCookie = dwCookie;
+					iStatusBarXEvents_SinkHelper.m_OnActivateDelegate = value;
+					this.m_aEventSinkHelpers.Add(iStatusBarXEvents_SinkHelper);
+				}
+				finally
+				{
+					Monitor.Exit(this);
+				}
+			}
+			remove
+			{
+				Monitor.Enter(this);
+				try
+				{
+					// This is null when nothing was ever added or every sink was removed; the
+					// remove then does nothing.
+					if (this.m_aEventSinkHelpers != null)
+					{
+						// num is the count before removal and includes sinks for all events. While
+						// sinks for other events remain, it stays above 1 and the connection is
+						// kept.
+						int num = this.m_aEventSinkHelpers.Count;
+						int i = 0;
+						while (i < num)
+						{
+							IStatusBarXEvents_SinkHelper iStatusBarXEvents_SinkHelper = (IStatusBarXEvents_SinkHelper)this.m_aEventSinkHelpers[i];
+							// Only sinks carrying an OnActivate handler are compared, using
+							// delegate equality (same target and method), so a handler added to a
+							// different event is never removed here. A handler that was never
+							// added falls through the loop and nothing changes.
+							if (iStatusBarXEvents_SinkHelper.m_OnActivateDelegate != null && iStatusBarXEvents_SinkHelper.m_OnActivateDelegate.Equals(value))
+							{
+								// The sink leaves the list and its cookie is unadvised; only the
+								// first match goes, and the loop stops right after.
+								this.m_aEventSinkHelpers.RemoveAt(i);
+								this.m_ConnectionPoint.Unadvise(iStatusBarXEvents_SinkHelper.m_dwCookie);
+								// Example: with one OnActivate sink and one OnPaint sink, num is
+								// 2, so removing OnActivate keeps the connection. Removing OnPaint
+								// next finds num 1 and releases it, and nulling both fields sends
+								// the next add back through Init.
+								if (num <= 1)
+								{
+									Marshal.ReleaseComObject(this.m_ConnectionPoint);
+									this.m_ConnectionPoint = null;
+									this.m_aEventSinkHelpers = null;
+									break;
+								}
+								break;
+							}
+							else
+							{
+								i++;
+							}
+						}
+					}
+				}
+				finally
+				{
+					Monitor.Exit(this);
+				}
+			}
+		}
+
+		/// <summary>
+		/// This works like OnActivate, but the handler is kept in m_OnClickDelegate of its own
+		/// sink.
+		/// </summary>
+		public event IStatusBarXEvents_OnClickEventHandler OnClick
+		{
+			add
+			{
+				Monitor.Enter(this);
+				try
+				{
+					if (this.m_ConnectionPoint == null)
+					{
+						this.Init();
+					}
+					IStatusBarXEvents_SinkHelper iStatusBarXEvents_SinkHelper = new IStatusBarXEvents_SinkHelper();
+					int dwCookie;
+					this.m_ConnectionPoint.Advise(iStatusBarXEvents_SinkHelper, out dwCookie);
+					iStatusBarXEvents_SinkHelper.m_dwCookie = dwCookie;
+					iStatusBarXEvents_SinkHelper.m_OnClickDelegate = value;
+					this.m_aEventSinkHelpers.Add(iStatusBarXEvents_SinkHelper);
+				}
+				finally
+				{
+					Monitor.Exit(this);
+				}
+			}
+			remove
+			{
+				Monitor.Enter(this);
+				try
+				{
+					if (this.m_aEventSinkHelpers != null)
+					{
+						int num = this.m_aEventSinkHelpers.Count;
+						int i = 0;
+						while (i < num)
+						{
+							IStatusBarXEvents_SinkHelper iStatusBarXEvents_SinkHelper = (IStatusBarXEvents_SinkHelper)this.m_aEventSinkHelpers[i];
+							// Only sinks holding a click handler equal to value can match; other
+							// events' sinks are skipped.
+							if (iStatusBarXEvents_SinkHelper.m_OnClickDelegate != null && iStatusBarXEvents_SinkHelper.m_OnClickDelegate.Equals(value))
+							{
+								this.m_aEventSinkHelpers.RemoveAt(i);
+								this.m_ConnectionPoint.Unadvise(iStatusBarXEvents_SinkHelper.m_dwCookie);
+								if (num <= 1)
+								{
+									// The connection point is released only when this click sink
+									// was the sole entry left in the list.
+									Marshal.ReleaseComObject(this.m_ConnectionPoint);
+									this.m_ConnectionPoint = null;
+									this.m_aEventSinkHelpers = null;
+									break;
+								}
+								break;
+							}
+							else
+							{
+								i++;
+							}
+						}
+					}
+				}
+				finally
+				{
+					Monitor.Exit(this);
+				}
+			}
+		}
+
+		/// <summary>
+		/// This works like OnActivate, using the m_OnCreateDelegate field of a new sink for each
+		/// add.
+		/// </summary>
+		public event IStatusBarXEvents_OnCreateEventHandler OnCreate
+		{
+			add
+			{
+				Monitor.Enter(this);
+				try
+				{
+					if (this.m_ConnectionPoint == null)
+					{
+						this.Init();
+					}
+					IStatusBarXEvents_SinkHelper iStatusBarXEvents_SinkHelper = new IStatusBarXEvents_SinkHelper();
+					int dwCookie;
+					this.m_ConnectionPoint.Advise(iStatusBarXEvents_SinkHelper, out dwCookie);
+					iStatusBarXEvents_SinkHelper.m_dwCookie = dwCookie;
+					iStatusBarXEvents_SinkHelper.m_OnCreateDelegate = value;
+					this.m_aEventSinkHelpers.Add(iStatusBarXEvents_SinkHelper);
+				}
+				finally
+				{
+					Monitor.Exit(this);
+				}
+			}
+			remove
+			{
+				Monitor.Enter(this);
+				try
+				{
+					if (this.m_aEventSinkHelpers != null)
+					{
+						int num = this.m_aEventSinkHelpers.Count;
+						int i = 0;
+						while (i < num)
+						{
+							IStatusBarXEvents_SinkHelper iStatusBarXEvents_SinkHelper = (IStatusBarXEvents_SinkHelper)this.m_aEventSinkHelpers[i];
+							// Only a matching create handler is removed, and only the first one
+							// found, even if the same delegate was added twice.
+							if (iStatusBarXEvents_SinkHelper.m_OnCreateDelegate != null && iStatusBarXEvents_SinkHelper.m_OnCreateDelegate.Equals(value))
+							{
+								this.m_aEventSinkHelpers.RemoveAt(i);
+								this.m_ConnectionPoint.Unadvise(iStatusBarXEvents_SinkHelper.m_dwCookie);
+								if (num <= 1)
+								{
+									Marshal.ReleaseComObject(this.m_ConnectionPoint);
+									this.m_ConnectionPoint = null;
+									this.m_aEventSinkHelpers = null;
+									break;
+								}
+								break;
+							}
+							else
+							{
+								i++;
+							}
+						}
+					}
+				}
+				finally
+				{
+					Monitor.Exit(this);
+				}
+			}
+		}
+
+		/// <summary>
+		/// This works like OnActivate, storing the handler in m_OnDblClickDelegate.
+		/// </summary>
+		public event IStatusBarXEvents_OnDblClickEventHandler OnDblClick
+		{
+			add
+			{
+				Monitor.Enter(this);
+				try
+				{
+					if (this.m_ConnectionPoint == null)
+					{
+						this.Init();
+					}
+					IStatusBarXEvents_SinkHelper iStatusBarXEvents_SinkHelper = new IStatusBarXEvents_SinkHelper();
+					int dwCookie;
+					this.m_ConnectionPoint.Advise(iStatusBarXEvents_SinkHelper, out dwCookie);
+					iStatusBarXEvents_SinkHelper.m_dwCookie = dwCookie;
+					iStatusBarXEvents_SinkHelper.m_OnDblClickDelegate = value;
+					this.m_aEventSinkHelpers.Add(iStatusBarXEvents_SinkHelper);
+				}
+				finally
+				{
+					Monitor.Exit(this);
+				}
+			}
+			remove
+			{
+				Monitor.Enter(this);
+				try
+				{
+					if (this.m_aEventSinkHelpers != null)
+					{
+						int num = this.m_aEventSinkHelpers.Count;
+						int i = 0;
+						while (i < num)
+						{
+							IStatusBarXEvents_SinkHelper iStatusBarXEvents_SinkHelper = (IStatusBarXEvents_SinkHelper)this.m_aEventSinkHelpers[i];
+							// A double-click sink is removed only when its stored delegate equals
+							// value; a null field never matches.
+							if (iStatusBarXEvents_SinkHelper.m_OnDblClickDelegate != null && iStatusBarXEvents_SinkHelper.m_OnDblClickDelegate.Equals(value))
+							{
+								this.m_aEventSinkHelpers.RemoveAt(i);
+								this.m_ConnectionPoint.Unadvise(iStatusBarXEvents_SinkHelper.m_dwCookie);
+								if (num <= 1)
+								{
+									Marshal.ReleaseComObject(this.m_ConnectionPoint);
+									this.m_ConnectionPoint = null;
+									this.m_aEventSinkHelpers = null;
+									break;
+								}
+								break;
+							}
+							else
+							{
+								i++;
+							}
+						}
+					}
+				}
+				finally
+				{
+					Monitor.Exit(this);
+				}
+			}
+		}
+
+		/// <summary>
+		/// This works like OnActivate, storing the handler in m_OnDestroyDelegate.
+		/// </summary>
+		public event IStatusBarXEvents_OnDestroyEventHandler OnDestroy
+		{
+			add
+			{
+				Monitor.Enter(this);
+				try
+				{
+					if (this.m_ConnectionPoint == null)
+					{
+						this.Init();
+					}
+					IStatusBarXEvents_SinkHelper iStatusBarXEvents_SinkHelper = new IStatusBarXEvents_SinkHelper();
+					int dwCookie;
+					this.m_ConnectionPoint.Advise(iStatusBarXEvents_SinkHelper, out dwCookie);
+					iStatusBarXEvents_SinkHelper.m_dwCookie = dwCookie;
+					iStatusBarXEvents_SinkHelper.m_OnDestroyDelegate = value;
+					this.m_aEventSinkHelpers.Add(iStatusBarXEvents_SinkHelper);
+				}
+				finally
+				{
+					Monitor.Exit(this);
+				}
+			}
+			remove
+			{
+				Monitor.Enter(this);
+				try
+				{
+					if (this.m_aEventSinkHelpers != null)
+					{
+						int num = this.m_aEventSinkHelpers.Count;
+						int i = 0;
+						while (i < num)
+						{
+							IStatusBarXEvents_SinkHelper iStatusBarXEvents_SinkHelper = (IStatusBarXEvents_SinkHelper)this.m_aEventSinkHelpers[i];
+							if (iStatusBarXEvents_SinkHelper.m_OnDestroyDelegate != null && iStatusBarXEvents_SinkHelper.m_OnDestroyDelegate.Equals(value))
+							{
+								this.m_aEventSinkHelpers.RemoveAt(i);
+								this.m_ConnectionPoint.Unadvise(iStatusBarXEvents_SinkHelper.m_dwCookie);
+								if (num <= 1)
+								{
+									// Releasing here leaves the provider with no connection; a
+									// later add of any event looks the connection point up afresh.
+									Marshal.ReleaseComObject(this.m_ConnectionPoint);
+									this.m_ConnectionPoint = null;
+									this.m_aEventSinkHelpers = null;
+									break;
+								}
+								break;
+							}
+							else
+							{
+								i++;
+							}
+						}
+					}
+				}
+				finally
+				{
+					Monitor.Exit(this);
+				}
+			}
+		}
+
+		/// <summary>
+		/// This works like OnActivate, storing the handler in m_OnDeactivateDelegate.
+		/// </summary>
+		public event IStatusBarXEvents_OnDeactivateEventHandler OnDeactivate
+		{
+			add
+			{
+				Monitor.Enter(this);
+				try
+				{
+					if (this.m_ConnectionPoint == null)
+					{
+						this.Init();
+					}
+					IStatusBarXEvents_SinkHelper iStatusBarXEvents_SinkHelper = new IStatusBarXEvents_SinkHelper();
+					int dwCookie;
+					this.m_ConnectionPoint.Advise(iStatusBarXEvents_SinkHelper, out dwCookie);
+					iStatusBarXEvents_SinkHelper.m_dwCookie = dwCookie;
+					iStatusBarXEvents_SinkHelper.m_OnDeactivateDelegate = value;
+					this.m_aEventSinkHelpers.Add(iStatusBarXEvents_SinkHelper);
+				}
+				finally
+				{
+					Monitor.Exit(this);
+				}
+			}
+			remove
+			{
+				Monitor.Enter(this);
+				try
+				{
+					if (this.m_aEventSinkHelpers != null)
+					{
+						int num = this.m_aEventSinkHelpers.Count;
+						int i = 0;
+						while (i < num)
+						{
+							IStatusBarXEvents_SinkHelper iStatusBarXEvents_SinkHelper = (IStatusBarXEvents_SinkHelper)this.m_aEventSinkHelpers[i];
+							// Only deactivate handlers equal to value are matched; sinks for other
+							// events stay connected.
+							if (iStatusBarXEvents_SinkHelper.m_OnDeactivateDelegate != null && iStatusBarXEvents_SinkHelper.m_OnDeactivateDelegate.Equals(value))
+							{
+								this.m_aEventSinkHelpers.RemoveAt(i);
+								this.m_ConnectionPoint.Unadvise(iStatusBarXEvents_SinkHelper.m_dwCookie);
+								if (num <= 1)
+								{
+									Marshal.ReleaseComObject(this.m_ConnectionPoint);
+									this.m_ConnectionPoint = null;
+									this.m_aEventSinkHelpers = null;
+									break;
+								}
+								break;
+							}
+							else
+							{
+								i++;
+							}
+						}
+					}
+				}
+				finally
+				{
+					Monitor.Exit(this);
+				}
+			}
+		}
+
+		/// <summary>
+		/// This works like OnActivate, storing the argument-less key-press handler in
+		/// m_OnKeyPressDelegate.
+		/// </summary>
+		public event IStatusBarXEvents_OnKeyPressEventHandler OnKeyPress
+		{
+			add
+			{
+				Monitor.Enter(this);
+				try
+				{
+					if (this.m_ConnectionPoint == null)
+					{
+						this.Init();
+					}
+					IStatusBarXEvents_SinkHelper iStatusBarXEvents_SinkHelper = new IStatusBarXEvents_SinkHelper();
+					int dwCookie;
+					this.m_ConnectionPoint.Advise(iStatusBarXEvents_SinkHelper, out dwCookie);
+					iStatusBarXEvents_SinkHelper.m_dwCookie = dwCookie;
+					iStatusBarXEvents_SinkHelper.m_OnKeyPressDelegate = value;
+					this.m_aEventSinkHelpers.Add(iStatusBarXEvents_SinkHelper);
+				}
+				finally
+				{
+					Monitor.Exit(this);
+				}
+			}
+			remove
+			{
+				Monitor.Enter(this);
+				try
+				{
+					if (this.m_aEventSinkHelpers != null)
+					{
+						int num = this.m_aEventSinkHelpers.Count;
+						int i = 0;
+						while (i < num)
+						{
+							IStatusBarXEvents_SinkHelper iStatusBarXEvents_SinkHelper = (IStatusBarXEvents_SinkHelper)this.m_aEventSinkHelpers[i];
+							// Matching is by delegate equality, so removing needs the same target
+							// and method that was added.
+							if (iStatusBarXEvents_SinkHelper.m_OnKeyPressDelegate != null && iStatusBarXEvents_SinkHelper.m_OnKeyPressDelegate.Equals(value))
+							{
+								this.m_aEventSinkHelpers.RemoveAt(i);
+								this.m_ConnectionPoint.Unadvise(iStatusBarXEvents_SinkHelper.m_dwCookie);
+								if (num <= 1)
+								{
+									Marshal.ReleaseComObject(this.m_ConnectionPoint);
+									this.m_ConnectionPoint = null;
+									this.m_aEventSinkHelpers = null;
+									break;
+								}
+								break;
+							}
+							else
+							{
+								i++;
+							}
+						}
+					}
+				}
+				finally
+				{
+					Monitor.Exit(this);
+				}
+			}
+		}
+
+		/// <summary>
+		/// This works like OnActivate, storing the handler in m_OnPaintDelegate; paint sinks are
+		/// compared only by that field when removing.
+		/// </summary>
+		public event IStatusBarXEvents_OnPaintEventHandler OnPaint
+		{
+			add
+			{
+				Monitor.Enter(this);
+				try
+				{
+					if (this.m_ConnectionPoint == null)
+					{
+						this.Init();
+					}
+					IStatusBarXEvents_SinkHelper iStatusBarXEvents_SinkHelper = new IStatusBarXEvents_SinkHelper();
+					int dwCookie;
+					this.m_ConnectionPoint.Advise(iStatusBarXEvents_SinkHelper, out dwCookie);
+					iStatusBarXEvents_SinkHelper.m_dwCookie = dwCookie;
+					iStatusBarXEvents_SinkHelper.m_OnPaintDelegate = value;
+					this.m_aEventSinkHelpers.Add(iStatusBarXEvents_SinkHelper);
+				}
+				finally
+				{
+					Monitor.Exit(this);
+				}
+			}
+			remove
+			{
+				Monitor.Enter(this);
+				try
+				{
+					if (this.m_aEventSinkHelpers != null)
+					{
+						int num = this.m_aEventSinkHelpers.Count;
+						int i = 0;
+						while (i < num)
+						{
+							IStatusBarXEvents_SinkHelper iStatusBarXEvents_SinkHelper = (IStatusBarXEvents_SinkHelper)this.m_aEventSinkHelpers[i];
+							if (iStatusBarXEvents_SinkHelper.m_OnPaintDelegate != null && iStatusBarXEvents_SinkHelper.m_OnPaintDelegate.Equals(value))
+							{
+								this.m_aEventSinkHelpers.RemoveAt(i);
+								this.m_ConnectionPoint.Unadvise(iStatusBarXEvents_SinkHelper.m_dwCookie);
+								if (num <= 1)
+								{
+									// When the last sink of any kind is removed, the connection
+									// point is released and both fields are reset.
+									Marshal.ReleaseComObject(this.m_ConnectionPoint);
+									this.m_ConnectionPoint = null;
+									this.m_aEventSinkHelpers = null;
+									break;
+								}
+								break;
+							}
+							else
+							{
+								i++;
+							}
+						}
+					}
+				}
+				finally
+				{
+					Monitor.Exit(this);
+				}
+			}
+		}
+
+		/// <summary>
+		/// The constructor only casts and stores the container; nothing is connected until the
+		/// first add. The cast throws InvalidCastException if the object does not implement
+		/// IConnectionPointContainer.
+		/// </summary>
+		public IStatusBarXEvents_EventProvider(object ConnectionPointContainer)
+		{
+			this.m_ConnectionPointContainer = (IConnectionPointContainer)ConnectionPointContainer;
+		}
+
+		public void Dispose()
+		{
+			this.Finalize();
+			GC.SuppressFinalize(this);
+		}
+	}
+}
