@@ -49,33 +49,87 @@ namespace MiteVo
         /// any mix of events therefore make three list entries and three connections on the
         /// component.
         /// </summary>
-        public void add_OnAccountStatusChanged(IMiteVoXEvents_OnAccountStatusChangedEventHandler handler)
+        public event IMiteVoXEvents_OnAccountStatusChangedEventHandler OnAccountStatusChanged
         {
-            // The same lock guards every add and remove method, so the list, its count and the
-            // connection point never change while another call is using them.
-            lock (this)
+            add
             {
-                // The connection point is looked up lazily on the first add, and again after the
-                // last removal has released it.
-                if (m_ConnectionPoint == null)
+                // The same lock guards every add and remove method, so the list, its count and the
+                // connection point never change while another call is using them.
+                lock (this)
                 {
-                    Init();
+                    // The connection point is looked up lazily on the first add, and again after the
+                    // last removal has released it.
+                    if (m_ConnectionPoint == null)
+                    {
+                        Init();
+                    }
+                    IMiteVoXEvents_SinkHelper helper = new IMiteVoXEvents_SinkHelper();
+                    int num = 0;
+                    // Advise hands the helper to the component as its event sink and returns a cookie
+                    // that identifies this one connection.
+                    m_ConnectionPoint.Advise(helper, out num);
+                    // The cookie stored here is what remove later passes to Unadvise to end exactly
+                    // this connection.
+                    helper.m_dwCookie = num;
+                    // Only this delegate field is set on the new helper, and every other one stays
+                    // null. Each remove method relies on that null to skip helpers that belong to
+                    // other events.
+                    helper.m_OnAccountStatusChangedDelegate = value;
+                    // If Advise threw, control never reaches this line, so the list holds only helpers
+                    // whose Advise call returned.
+                    m_aEventSinkHelpers.Add(helper);
                 }
-                IMiteVoXEvents_SinkHelper helper = new IMiteVoXEvents_SinkHelper();
-                int num = 0;
-                // Advise hands the helper to the component as its event sink and returns a cookie
-                // that identifies this one connection.
-                m_ConnectionPoint.Advise(helper, out num);
-                // The cookie stored here is what remove later passes to Unadvise to end exactly
-                // this connection.
-                helper.m_dwCookie = num;
-                // Only this delegate field is set on the new helper, and every other one stays
-                // null. Each remove method relies on that null to skip helpers that belong to
-                // other events.
-                helper.m_OnAccountStatusChangedDelegate = handler;
-                // If Advise threw, control never reaches this line, so the list holds only helpers
-                // whose Advise call returned.
-                m_aEventSinkHelpers.Add(helper);
+            }
+            /// <summary>
+            /// Ends one subscription. It finds the first helper whose account-status delegate equals
+            /// handler, takes it out of the list and calls Unadvise with its cookie. A handler that was
+            /// never added, or a call made after every handler is gone, changes nothing.
+            /// </summary>
+            remove
+            {
+                lock (this)
+                {
+                    // The list is null before the first add and after the last removal, so there is
+                    // nothing to search.
+                    if (m_aEventSinkHelpers != null)
+                    {
+                        // Count is read once, before the loop. A stale value is harmless because the
+                        // loop exits right after its single RemoveAt.
+                        int count = m_aEventSinkHelpers.Count;
+                        int index = 0;
+                        if (0 < count)
+                        {
+                            do
+                            {
+                                IMiteVoXEvents_SinkHelper helper = (IMiteVoXEvents_SinkHelper) m_aEventSinkHelpers[index];
+                                // Helpers made for other events have this field null and are skipped.
+                                // Delegate Equals matches the same method on the same target, so a
+                                // newly built delegate for the same method and object still finds the
+                                // helper.
+                                if ((helper.m_OnAccountStatusChangedDelegate != null) && helper.m_OnAccountStatusChangedDelegate.Equals(value))
+                                {
+                                    m_aEventSinkHelpers.RemoveAt(index);
+                                    // Unadvise with the stored cookie ends that helper's connection on
+                                    // the component.
+                                    m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                                    // count is the size before RemoveAt, so a value of 1 means the
+                                    // list is now empty. The connection point is then released and
+                                    // both fields are set to null, so the next add runs Init again.
+                                    if (count <= 1)
+                                    {
+                                        ConnectionPoints.Release(m_ConnectionPoint);
+                                        m_ConnectionPoint = null;
+                                        m_aEventSinkHelpers = null;
+                                    }
+                                    // Only the first matching helper is removed per call.
+                                    break;
+                                }
+                                index++;
+                            }
+                            while (index < count);
+                        }
+                    }
+                }
             }
         }
 
@@ -83,20 +137,64 @@ namespace MiteVo
         /// Adding the same handler twice creates two helpers and two connections. Each call to
         /// remove_OnActivate ends only one of them.
         /// </summary>
-        public void add_OnActivate(IMiteVoXEvents_OnActivateEventHandler handler)
+        public event IMiteVoXEvents_OnActivateEventHandler OnActivate
         {
-            lock (this)
+            add
             {
-                if (m_ConnectionPoint == null)
+                lock (this)
                 {
-                    Init();
+                    if (m_ConnectionPoint == null)
+                    {
+                        Init();
+                    }
+                    IMiteVoXEvents_SinkHelper helper = new IMiteVoXEvents_SinkHelper();
+                    int num = 0;
+                    m_ConnectionPoint.Advise(helper, out num);
+                    helper.m_dwCookie = num;
+                    helper.m_OnActivateDelegate = value;
+                    m_aEventSinkHelpers.Add(helper);
                 }
-                IMiteVoXEvents_SinkHelper helper = new IMiteVoXEvents_SinkHelper();
-                int num = 0;
-                m_ConnectionPoint.Advise(helper, out num);
-                helper.m_dwCookie = num;
-                helper.m_OnActivateDelegate = handler;
-                m_aEventSinkHelpers.Add(helper);
+            }
+            /// <summary>
+            /// The search and release rules are the same as remove_OnAccountStatusChanged, applied to
+            /// m_OnActivateDelegate.
+            /// </summary>
+            remove
+            {
+                lock (this)
+                {
+                    if (m_aEventSinkHelpers != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        int index = 0;
+                        if (0 < count)
+                        {
+                            do
+                            {
+                                IMiteVoXEvents_SinkHelper helper = (IMiteVoXEvents_SinkHelper) m_aEventSinkHelpers[index];
+                                if ((helper.m_OnActivateDelegate != null) && helper.m_OnActivateDelegate.Equals(value))
+                                {
+                                    m_aEventSinkHelpers.RemoveAt(index);
+                                    m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                                    // Example: the list holds an OnActivate helper and an OnClick
+                                    // helper, so count is 2. The match at index 0 is removed and
+                                    // unadvised, but 2 is greater than 1, so the connection point
+                                    // stays for the OnClick helper. Removing that OnClick handler
+                                    // later sees a count of 1 and releases the point.
+                                    if (count <= 1)
+                                    {
+                                        ConnectionPoints.Release(m_ConnectionPoint);
+                                        m_ConnectionPoint = null;
+                                        m_aEventSinkHelpers = null;
+                                    }
+                                    break;
+                                }
+                                index++;
+                            }
+                            while (index < count);
+                        }
+                    }
+                }
             }
         }
 
@@ -105,20 +203,57 @@ namespace MiteVo
         /// lock. Without the lock, two threads could both see a null connection point and both run
         /// Init, and the second Init would replace the list holding the first thread's helper.
         /// </summary>
-        public void add_OnAlertSelected(IMiteVoXEvents_OnAlertSelectedEventHandler handler)
+        public event IMiteVoXEvents_OnAlertSelectedEventHandler OnAlertSelected
         {
-            lock (this)
+            add
             {
-                if (m_ConnectionPoint == null)
+                lock (this)
                 {
-                    Init();
+                    if (m_ConnectionPoint == null)
+                    {
+                        Init();
+                    }
+                    IMiteVoXEvents_SinkHelper helper = new IMiteVoXEvents_SinkHelper();
+                    int num = 0;
+                    m_ConnectionPoint.Advise(helper, out num);
+                    helper.m_dwCookie = num;
+                    helper.m_OnAlertSelectedDelegate = value;
+                    m_aEventSinkHelpers.Add(helper);
                 }
-                IMiteVoXEvents_SinkHelper helper = new IMiteVoXEvents_SinkHelper();
-                int num = 0;
-                m_ConnectionPoint.Advise(helper, out num);
-                helper.m_dwCookie = num;
-                helper.m_OnAlertSelectedDelegate = handler;
-                m_aEventSinkHelpers.Add(helper);
+            }
+            remove
+            {
+                lock (this)
+                {
+                    if (m_aEventSinkHelpers != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        int index = 0;
+                        // The list can be non-null but empty when Init ran and the first Advise then
+                        // threw. This check keeps the do-while from reading index 0 of an empty list.
+                        if (0 < count)
+                        {
+                            do
+                            {
+                                IMiteVoXEvents_SinkHelper helper = (IMiteVoXEvents_SinkHelper) m_aEventSinkHelpers[index];
+                                if ((helper.m_OnAlertSelectedDelegate != null) && helper.m_OnAlertSelectedDelegate.Equals(value))
+                                {
+                                    m_aEventSinkHelpers.RemoveAt(index);
+                                    m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                                    if (count <= 1)
+                                    {
+                                        ConnectionPoints.Release(m_ConnectionPoint);
+                                        m_ConnectionPoint = null;
+                                        m_aEventSinkHelpers = null;
+                                    }
+                                    break;
+                                }
+                                index++;
+                            }
+                            while (index < count);
+                        }
+                    }
+                }
             }
         }
 
@@ -126,22 +261,63 @@ namespace MiteVo
         /// If Advise throws right after a first-time Init, the connection point is set and the list
         /// exists but is empty. The count check in the remove methods covers that state.
         /// </summary>
-        public void add_OnBeforeModal(IMiteVoXEvents_OnBeforeModalEventHandler handler)
+        public event IMiteVoXEvents_OnBeforeModalEventHandler OnBeforeModal
         {
-            lock (this)
+            add
             {
-                if (m_ConnectionPoint == null)
+                lock (this)
                 {
-                    Init();
+                    if (m_ConnectionPoint == null)
+                    {
+                        Init();
+                    }
+                    IMiteVoXEvents_SinkHelper helper = new IMiteVoXEvents_SinkHelper();
+                    int num = 0;
+                    // An exception from Advise leaves this method with the lock released and the new
+                    // helper discarded.
+                    m_ConnectionPoint.Advise(helper, out num);
+                    helper.m_dwCookie = num;
+                    helper.m_OnBeforeModalDelegate = value;
+                    m_aEventSinkHelpers.Add(helper);
                 }
-                IMiteVoXEvents_SinkHelper helper = new IMiteVoXEvents_SinkHelper();
-                int num = 0;
-                // An exception from Advise leaves this method with the lock released and the new
-                // helper discarded.
-                m_ConnectionPoint.Advise(helper, out num);
-                helper.m_dwCookie = num;
-                helper.m_OnBeforeModalDelegate = handler;
-                m_aEventSinkHelpers.Add(helper);
+            }
+            /// <summary>
+            /// The scan uses the position in the list, so removing a helper shifts the later ones down.
+            /// The break keeps the loop from reading past the shortened list.
+            /// </summary>
+            remove
+            {
+                lock (this)
+                {
+                    if (m_aEventSinkHelpers != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        int index = 0;
+                        if (0 < count)
+                        {
+                            do
+                            {
+                                IMiteVoXEvents_SinkHelper helper = (IMiteVoXEvents_SinkHelper) m_aEventSinkHelpers[index];
+                                if ((helper.m_OnBeforeModalDelegate != null) && helper.m_OnBeforeModalDelegate.Equals(value))
+                                {
+                                    m_aEventSinkHelpers.RemoveAt(index);
+                                    m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                                    if (count <= 1)
+                                    {
+                                        ConnectionPoints.Release(m_ConnectionPoint);
+                                        m_ConnectionPoint = null;
+                                        m_aEventSinkHelpers = null;
+                                    }
+                                    // Without this break, the next pass would use the old count
+                                    // against a list that is one shorter.
+                                    break;
+                                }
+                                index++;
+                            }
+                            while (index < count);
+                        }
+                    }
+                }
             }
         }
 
@@ -149,20 +325,59 @@ namespace MiteVo
         /// After the last handler of any kind has been removed, m_ConnectionPoint is null again.
         /// This call then reconnects through Init with a fresh list.
         /// </summary>
-        public void add_OnClick(IMiteVoXEvents_OnClickEventHandler handler)
+        public event IMiteVoXEvents_OnClickEventHandler OnClick
         {
-            lock (this)
+            add
             {
-                if (m_ConnectionPoint == null)
+                lock (this)
                 {
-                    Init();
+                    if (m_ConnectionPoint == null)
+                    {
+                        Init();
+                    }
+                    IMiteVoXEvents_SinkHelper helper = new IMiteVoXEvents_SinkHelper();
+                    int num = 0;
+                    m_ConnectionPoint.Advise(helper, out num);
+                    helper.m_dwCookie = num;
+                    helper.m_OnClickDelegate = value;
+                    m_aEventSinkHelpers.Add(helper);
                 }
-                IMiteVoXEvents_SinkHelper helper = new IMiteVoXEvents_SinkHelper();
-                int num = 0;
-                m_ConnectionPoint.Advise(helper, out num);
-                helper.m_dwCookie = num;
-                helper.m_OnClickDelegate = handler;
-                m_aEventSinkHelpers.Add(helper);
+            }
+            /// <summary>
+            /// A null handler matches nothing, because Equals(null) on a non-null delegate is false.
+            /// Such a call scans the list and leaves it unchanged.
+            /// </summary>
+            remove
+            {
+                lock (this)
+                {
+                    if (m_aEventSinkHelpers != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        int index = 0;
+                        if (0 < count)
+                        {
+                            do
+                            {
+                                IMiteVoXEvents_SinkHelper helper = (IMiteVoXEvents_SinkHelper) m_aEventSinkHelpers[index];
+                                if ((helper.m_OnClickDelegate != null) && helper.m_OnClickDelegate.Equals(value))
+                                {
+                                    m_aEventSinkHelpers.RemoveAt(index);
+                                    m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                                    if (count <= 1)
+                                    {
+                                        ConnectionPoints.Release(m_ConnectionPoint);
+                                        m_ConnectionPoint = null;
+                                        m_aEventSinkHelpers = null;
+                                    }
+                                    break;
+                                }
+                                index++;
+                            }
+                            while (index < count);
+                        }
+                    }
+                }
             }
         }
 
@@ -170,20 +385,59 @@ namespace MiteVo
         /// Pairs with remove_OnCreate, which finds this helper by comparing m_OnCreateDelegate with
         /// the handler passed to it.
         /// </summary>
-        public void add_OnCreate(IMiteVoXEvents_OnCreateEventHandler handler)
+        public event IMiteVoXEvents_OnCreateEventHandler OnCreate
         {
-            lock (this)
+            add
             {
-                if (m_ConnectionPoint == null)
+                lock (this)
                 {
-                    Init();
+                    if (m_ConnectionPoint == null)
+                    {
+                        Init();
+                    }
+                    IMiteVoXEvents_SinkHelper helper = new IMiteVoXEvents_SinkHelper();
+                    int num = 0;
+                    m_ConnectionPoint.Advise(helper, out num);
+                    helper.m_dwCookie = num;
+                    helper.m_OnCreateDelegate = value;
+                    m_aEventSinkHelpers.Add(helper);
                 }
-                IMiteVoXEvents_SinkHelper helper = new IMiteVoXEvents_SinkHelper();
-                int num = 0;
-                m_ConnectionPoint.Advise(helper, out num);
-                helper.m_dwCookie = num;
-                helper.m_OnCreateDelegate = handler;
-                m_aEventSinkHelpers.Add(helper);
+            }
+            /// <summary>
+            /// When no helper matches, index climbs to count and the loop ends. The list, the cookies
+            /// and the connection point are all left as they were.
+            /// </summary>
+            remove
+            {
+                lock (this)
+                {
+                    if (m_aEventSinkHelpers != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        int index = 0;
+                        if (0 < count)
+                        {
+                            do
+                            {
+                                IMiteVoXEvents_SinkHelper helper = (IMiteVoXEvents_SinkHelper) m_aEventSinkHelpers[index];
+                                if ((helper.m_OnCreateDelegate != null) && helper.m_OnCreateDelegate.Equals(value))
+                                {
+                                    m_aEventSinkHelpers.RemoveAt(index);
+                                    m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                                    if (count <= 1)
+                                    {
+                                        ConnectionPoints.Release(m_ConnectionPoint);
+                                        m_ConnectionPoint = null;
+                                        m_aEventSinkHelpers = null;
+                                    }
+                                    break;
+                                }
+                                index++;
+                            }
+                            while (index < count);
+                        }
+                    }
+                }
             }
         }
 
@@ -191,20 +445,58 @@ namespace MiteVo
         /// The helper keeps both the cookie and the handler. remove_OnCustomMenuItem finds the
         /// helper by the handler and ends its connection by the cookie.
         /// </summary>
-        public void add_OnCustomMenuItem(IMiteVoXEvents_OnCustomMenuItemEventHandler handler)
+        public event IMiteVoXEvents_OnCustomMenuItemEventHandler OnCustomMenuItem
         {
-            lock (this)
+            add
             {
-                if (m_ConnectionPoint == null)
+                lock (this)
                 {
-                    Init();
+                    if (m_ConnectionPoint == null)
+                    {
+                        Init();
+                    }
+                    IMiteVoXEvents_SinkHelper helper = new IMiteVoXEvents_SinkHelper();
+                    int num = 0;
+                    m_ConnectionPoint.Advise(helper, out num);
+                    helper.m_dwCookie = num;
+                    helper.m_OnCustomMenuItemDelegate = value;
+                    m_aEventSinkHelpers.Add(helper);
                 }
-                IMiteVoXEvents_SinkHelper helper = new IMiteVoXEvents_SinkHelper();
-                int num = 0;
-                m_ConnectionPoint.Advise(helper, out num);
-                helper.m_dwCookie = num;
-                helper.m_OnCustomMenuItemDelegate = handler;
-                m_aEventSinkHelpers.Add(helper);
+            }
+            remove
+            {
+                lock (this)
+                {
+                    if (m_aEventSinkHelpers != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        int index = 0;
+                        if (0 < count)
+                        {
+                            do
+                            {
+                                IMiteVoXEvents_SinkHelper helper = (IMiteVoXEvents_SinkHelper) m_aEventSinkHelpers[index];
+                                if ((helper.m_OnCustomMenuItemDelegate != null) && helper.m_OnCustomMenuItemDelegate.Equals(value))
+                                {
+                                    // The helper leaves the list before Unadvise is called. If
+                                    // Unadvise throws, the helper is already gone from the list and
+                                    // the release check below does not run.
+                                    m_aEventSinkHelpers.RemoveAt(index);
+                                    m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                                    if (count <= 1)
+                                    {
+                                        ConnectionPoints.Release(m_ConnectionPoint);
+                                        m_ConnectionPoint = null;
+                                        m_aEventSinkHelpers = null;
+                                    }
+                                    break;
+                                }
+                                index++;
+                            }
+                            while (index < count);
+                        }
+                    }
+                }
             }
         }
 
@@ -212,20 +504,59 @@ namespace MiteVo
         /// The list grows by one on each call that gets past Advise, whichever event is subscribed.
         /// The remove methods read its Count to decide when to release the connection point.
         /// </summary>
-        public void add_OnDblClick(IMiteVoXEvents_OnDblClickEventHandler handler)
+        public event IMiteVoXEvents_OnDblClickEventHandler OnDblClick
         {
-            lock (this)
+            add
             {
-                if (m_ConnectionPoint == null)
+                lock (this)
                 {
-                    Init();
+                    if (m_ConnectionPoint == null)
+                    {
+                        Init();
+                    }
+                    IMiteVoXEvents_SinkHelper helper = new IMiteVoXEvents_SinkHelper();
+                    int num = 0;
+                    m_ConnectionPoint.Advise(helper, out num);
+                    helper.m_dwCookie = num;
+                    helper.m_OnDblClickDelegate = value;
+                    m_aEventSinkHelpers.Add(helper);
                 }
-                IMiteVoXEvents_SinkHelper helper = new IMiteVoXEvents_SinkHelper();
-                int num = 0;
-                m_ConnectionPoint.Advise(helper, out num);
-                helper.m_dwCookie = num;
-                helper.m_OnDblClickDelegate = handler;
-                m_aEventSinkHelpers.Add(helper);
+            }
+            /// <summary>
+            /// If the same handler was added twice, this call removes and unadvises only the first of
+            /// the two helpers. A second call is needed for the other.
+            /// </summary>
+            remove
+            {
+                lock (this)
+                {
+                    if (m_aEventSinkHelpers != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        int index = 0;
+                        if (0 < count)
+                        {
+                            do
+                            {
+                                IMiteVoXEvents_SinkHelper helper = (IMiteVoXEvents_SinkHelper) m_aEventSinkHelpers[index];
+                                if ((helper.m_OnDblClickDelegate != null) && helper.m_OnDblClickDelegate.Equals(value))
+                                {
+                                    m_aEventSinkHelpers.RemoveAt(index);
+                                    m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                                    if (count <= 1)
+                                    {
+                                        ConnectionPoints.Release(m_ConnectionPoint);
+                                        m_ConnectionPoint = null;
+                                        m_aEventSinkHelpers = null;
+                                    }
+                                    break;
+                                }
+                                index++;
+                            }
+                            while (index < count);
+                        }
+                    }
+                }
             }
         }
 
@@ -233,20 +564,57 @@ namespace MiteVo
         /// Init runs inside the lock, so no remove call can release the connection point between
         /// the lookup and this Advise.
         /// </summary>
-        public void add_OnDeactivate(IMiteVoXEvents_OnDeactivateEventHandler handler)
+        public event IMiteVoXEvents_OnDeactivateEventHandler OnDeactivate
         {
-            lock (this)
+            add
             {
-                if (m_ConnectionPoint == null)
+                lock (this)
                 {
-                    Init();
+                    if (m_ConnectionPoint == null)
+                    {
+                        Init();
+                    }
+                    IMiteVoXEvents_SinkHelper helper = new IMiteVoXEvents_SinkHelper();
+                    int num = 0;
+                    m_ConnectionPoint.Advise(helper, out num);
+                    helper.m_dwCookie = num;
+                    helper.m_OnDeactivateDelegate = value;
+                    m_aEventSinkHelpers.Add(helper);
                 }
-                IMiteVoXEvents_SinkHelper helper = new IMiteVoXEvents_SinkHelper();
-                int num = 0;
-                m_ConnectionPoint.Advise(helper, out num);
-                helper.m_dwCookie = num;
-                helper.m_OnDeactivateDelegate = handler;
-                m_aEventSinkHelpers.Add(helper);
+            }
+            remove
+            {
+                lock (this)
+                {
+                    if (m_aEventSinkHelpers != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        int index = 0;
+                        if (0 < count)
+                        {
+                            do
+                            {
+                                IMiteVoXEvents_SinkHelper helper = (IMiteVoXEvents_SinkHelper) m_aEventSinkHelpers[index];
+                                if ((helper.m_OnDeactivateDelegate != null) && helper.m_OnDeactivateDelegate.Equals(value))
+                                {
+                                    m_aEventSinkHelpers.RemoveAt(index);
+                                    m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                                    // After the release, remove calls return at the null check and the
+                                    // next add calls Init for a new connection point and list.
+                                    if (count <= 1)
+                                    {
+                                        ConnectionPoints.Release(m_ConnectionPoint);
+                                        m_ConnectionPoint = null;
+                                        m_aEventSinkHelpers = null;
+                                    }
+                                    break;
+                                }
+                                index++;
+                            }
+                            while (index < count);
+                        }
+                    }
+                }
             }
         }
 
@@ -254,20 +622,62 @@ namespace MiteVo
         /// Every event subscribed through this provider uses the same connection point. Which event
         /// a helper serves depends only on which of its delegate fields is set.
         /// </summary>
-        public void add_OnDestroy(IMiteVoXEvents_OnDestroyEventHandler handler)
+        public event IMiteVoXEvents_OnDestroyEventHandler OnDestroy
         {
-            lock (this)
+            add
             {
-                if (m_ConnectionPoint == null)
+                lock (this)
                 {
-                    Init();
+                    if (m_ConnectionPoint == null)
+                    {
+                        Init();
+                    }
+                    IMiteVoXEvents_SinkHelper helper = new IMiteVoXEvents_SinkHelper();
+                    int num = 0;
+                    m_ConnectionPoint.Advise(helper, out num);
+                    helper.m_dwCookie = num;
+                    helper.m_OnDestroyDelegate = value;
+                    m_aEventSinkHelpers.Add(helper);
                 }
-                IMiteVoXEvents_SinkHelper helper = new IMiteVoXEvents_SinkHelper();
-                int num = 0;
-                m_ConnectionPoint.Advise(helper, out num);
-                helper.m_dwCookie = num;
-                helper.m_OnDestroyDelegate = handler;
-                m_aEventSinkHelpers.Add(helper);
+            }
+            /// <summary>
+            /// The search and release rules are the same as the other remove methods, applied to
+            /// m_OnDestroyDelegate.
+            /// </summary>
+            remove
+            {
+                lock (this)
+                {
+                    if (m_aEventSinkHelpers != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        int index = 0;
+                        if (0 < count)
+                        {
+                            do
+                            {
+                                IMiteVoXEvents_SinkHelper helper = (IMiteVoXEvents_SinkHelper) m_aEventSinkHelpers[index];
+                                if ((helper.m_OnDestroyDelegate != null) && helper.m_OnDestroyDelegate.Equals(value))
+                                {
+                                    m_aEventSinkHelpers.RemoveAt(index);
+                                    m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                                    if (count <= 1)
+                                    {
+                                        // ReleaseComObject drops the runtime wrapper's reference to
+                                        // the connection point. m_ConnectionPointContainer is left as
+                                        // it is, so Init can find the point again.
+                                        ConnectionPoints.Release(m_ConnectionPoint);
+                                        m_ConnectionPoint = null;
+                                        m_aEventSinkHelpers = null;
+                                    }
+                                    break;
+                                }
+                                index++;
+                            }
+                            while (index < count);
+                        }
+                    }
+                }
             }
         }
 
@@ -275,20 +685,60 @@ namespace MiteVo
         /// The provider also keeps the helper in its own list, so the helper stays reachable from
         /// .NET for as long as it is subscribed.
         /// </summary>
-        public void add_OnKeyPress(IMiteVoXEvents_OnKeyPressEventHandler handler)
+        public event IMiteVoXEvents_OnKeyPressEventHandler OnKeyPress
         {
-            lock (this)
+            add
             {
-                if (m_ConnectionPoint == null)
+                lock (this)
                 {
-                    Init();
+                    if (m_ConnectionPoint == null)
+                    {
+                        Init();
+                    }
+                    IMiteVoXEvents_SinkHelper helper = new IMiteVoXEvents_SinkHelper();
+                    int num = 0;
+                    m_ConnectionPoint.Advise(helper, out num);
+                    helper.m_dwCookie = num;
+                    helper.m_OnKeyPressDelegate = value;
+                    m_aEventSinkHelpers.Add(helper);
                 }
-                IMiteVoXEvents_SinkHelper helper = new IMiteVoXEvents_SinkHelper();
-                int num = 0;
-                m_ConnectionPoint.Advise(helper, out num);
-                helper.m_dwCookie = num;
-                helper.m_OnKeyPressDelegate = handler;
-                m_aEventSinkHelpers.Add(helper);
+            }
+            /// <summary>
+            /// Example: the list holds an OnClick helper at index 0 and an OnKeyPress helper at index
+            /// 1, so count is 2. Index 0 is skipped because its KeyPress field is null, and index 1
+            /// matches and is removed. The count was 2, so the connection point stays.
+            /// </summary>
+            remove
+            {
+                lock (this)
+                {
+                    if (m_aEventSinkHelpers != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        int index = 0;
+                        if (0 < count)
+                        {
+                            do
+                            {
+                                IMiteVoXEvents_SinkHelper helper = (IMiteVoXEvents_SinkHelper) m_aEventSinkHelpers[index];
+                                if ((helper.m_OnKeyPressDelegate != null) && helper.m_OnKeyPressDelegate.Equals(value))
+                                {
+                                    m_aEventSinkHelpers.RemoveAt(index);
+                                    m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                                    if (count <= 1)
+                                    {
+                                        ConnectionPoints.Release(m_ConnectionPoint);
+                                        m_ConnectionPoint = null;
+                                        m_aEventSinkHelpers = null;
+                                    }
+                                    break;
+                                }
+                                index++;
+                            }
+                            while (index < count);
+                        }
+                    }
+                }
             }
         }
 
@@ -297,20 +747,57 @@ namespace MiteVo
         /// with cookies from two Advise calls. Removing the OnNewAlert handler ends only its own
         /// connection.
         /// </summary>
-        public void add_OnNewAlert(IMiteVoXEvents_OnNewAlertEventHandler handler)
+        public event IMiteVoXEvents_OnNewAlertEventHandler OnNewAlert
         {
-            lock (this)
+            add
             {
-                if (m_ConnectionPoint == null)
+                lock (this)
                 {
-                    Init();
+                    if (m_ConnectionPoint == null)
+                    {
+                        Init();
+                    }
+                    IMiteVoXEvents_SinkHelper helper = new IMiteVoXEvents_SinkHelper();
+                    int num = 0;
+                    m_ConnectionPoint.Advise(helper, out num);
+                    helper.m_dwCookie = num;
+                    helper.m_OnNewAlertDelegate = value;
+                    m_aEventSinkHelpers.Add(helper);
                 }
-                IMiteVoXEvents_SinkHelper helper = new IMiteVoXEvents_SinkHelper();
-                int num = 0;
-                m_ConnectionPoint.Advise(helper, out num);
-                helper.m_dwCookie = num;
-                helper.m_OnNewAlertDelegate = handler;
-                m_aEventSinkHelpers.Add(helper);
+            }
+            remove
+            {
+                // Holding the shared lock means no add can append a helper, and no other remove can
+                // shrink the list, while this scan runs.
+                lock (this)
+                {
+                    if (m_aEventSinkHelpers != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        int index = 0;
+                        if (0 < count)
+                        {
+                            do
+                            {
+                                IMiteVoXEvents_SinkHelper helper = (IMiteVoXEvents_SinkHelper) m_aEventSinkHelpers[index];
+                                if ((helper.m_OnNewAlertDelegate != null) && helper.m_OnNewAlertDelegate.Equals(value))
+                                {
+                                    m_aEventSinkHelpers.RemoveAt(index);
+                                    m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                                    if (count <= 1)
+                                    {
+                                        ConnectionPoints.Release(m_ConnectionPoint);
+                                        m_ConnectionPoint = null;
+                                        m_aEventSinkHelpers = null;
+                                    }
+                                    break;
+                                }
+                                index++;
+                            }
+                            while (index < count);
+                        }
+                    }
+                }
             }
         }
 
@@ -318,20 +805,59 @@ namespace MiteVo
         /// Only m_OnOddsMakerDebugDelegate is filled on this helper, so this subscription can be
         /// found only through remove_OnOddsMakerDebug.
         /// </summary>
-        public void add_OnOddsMakerDebug(IMiteVoXEvents_OnOddsMakerDebugEventHandler handler)
+        public event IMiteVoXEvents_OnOddsMakerDebugEventHandler OnOddsMakerDebug
         {
-            lock (this)
+            add
             {
-                if (m_ConnectionPoint == null)
+                lock (this)
                 {
-                    Init();
+                    if (m_ConnectionPoint == null)
+                    {
+                        Init();
+                    }
+                    IMiteVoXEvents_SinkHelper helper = new IMiteVoXEvents_SinkHelper();
+                    int num = 0;
+                    m_ConnectionPoint.Advise(helper, out num);
+                    helper.m_dwCookie = num;
+                    helper.m_OnOddsMakerDebugDelegate = value;
+                    m_aEventSinkHelpers.Add(helper);
                 }
-                IMiteVoXEvents_SinkHelper helper = new IMiteVoXEvents_SinkHelper();
-                int num = 0;
-                m_ConnectionPoint.Advise(helper, out num);
-                helper.m_dwCookie = num;
-                helper.m_OnOddsMakerDebugDelegate = handler;
-                m_aEventSinkHelpers.Add(helper);
+            }
+            /// <summary>
+            /// Only m_OnOddsMakerDebugDelegate is compared. Subscriptions for other events keep the
+            /// connection point alive even after the last OnOddsMakerDebug handler is removed.
+            /// </summary>
+            remove
+            {
+                lock (this)
+                {
+                    if (m_aEventSinkHelpers != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        int index = 0;
+                        if (0 < count)
+                        {
+                            do
+                            {
+                                IMiteVoXEvents_SinkHelper helper = (IMiteVoXEvents_SinkHelper) m_aEventSinkHelpers[index];
+                                if ((helper.m_OnOddsMakerDebugDelegate != null) && helper.m_OnOddsMakerDebugDelegate.Equals(value))
+                                {
+                                    m_aEventSinkHelpers.RemoveAt(index);
+                                    m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                                    if (count <= 1)
+                                    {
+                                        ConnectionPoints.Release(m_ConnectionPoint);
+                                        m_ConnectionPoint = null;
+                                        m_aEventSinkHelpers = null;
+                                    }
+                                    break;
+                                }
+                                index++;
+                            }
+                            while (index < count);
+                        }
+                    }
+                }
             }
         }
 
@@ -339,20 +865,60 @@ namespace MiteVo
         /// Each remove method compares only its own delegate field, so a handler added here is
         /// unaffected by calls to any remove method other than remove_OnPaint.
         /// </summary>
-        public void add_OnPaint(IMiteVoXEvents_OnPaintEventHandler handler)
+        public event IMiteVoXEvents_OnPaintEventHandler OnPaint
         {
-            lock (this)
+            add
             {
-                if (m_ConnectionPoint == null)
+                lock (this)
                 {
-                    Init();
+                    if (m_ConnectionPoint == null)
+                    {
+                        Init();
+                    }
+                    IMiteVoXEvents_SinkHelper helper = new IMiteVoXEvents_SinkHelper();
+                    int num = 0;
+                    m_ConnectionPoint.Advise(helper, out num);
+                    helper.m_dwCookie = num;
+                    helper.m_OnPaintDelegate = value;
+                    m_aEventSinkHelpers.Add(helper);
                 }
-                IMiteVoXEvents_SinkHelper helper = new IMiteVoXEvents_SinkHelper();
-                int num = 0;
-                m_ConnectionPoint.Advise(helper, out num);
-                helper.m_dwCookie = num;
-                helper.m_OnPaintDelegate = handler;
-                m_aEventSinkHelpers.Add(helper);
+            }
+            /// <summary>
+            /// Example: three helpers, with the OnPaint match at index 2. Indexes 0 and 1 are skipped,
+            /// the helper at index 2 is removed and unadvised, and count 3 is above 1, so two helpers
+            /// and the connection point remain.
+            /// </summary>
+            remove
+            {
+                lock (this)
+                {
+                    if (m_aEventSinkHelpers != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        int index = 0;
+                        if (0 < count)
+                        {
+                            do
+                            {
+                                IMiteVoXEvents_SinkHelper helper = (IMiteVoXEvents_SinkHelper) m_aEventSinkHelpers[index];
+                                if ((helper.m_OnPaintDelegate != null) && helper.m_OnPaintDelegate.Equals(value))
+                                {
+                                    m_aEventSinkHelpers.RemoveAt(index);
+                                    m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                                    if (count <= 1)
+                                    {
+                                        ConnectionPoints.Release(m_ConnectionPoint);
+                                        m_ConnectionPoint = null;
+                                        m_aEventSinkHelpers = null;
+                                    }
+                                    break;
+                                }
+                                index++;
+                            }
+                            while (index < count);
+                        }
+                    }
+                }
             }
         }
 
@@ -360,20 +926,60 @@ namespace MiteVo
         /// If FindConnectionPoint throws inside Init, the exception leaves the lock and
         /// m_ConnectionPoint is still null, so the next add tries the lookup again.
         /// </summary>
-        public void add_OnWindowNameChanged(IMiteVoXEvents_OnWindowNameChangedEventHandler handler)
+        public event IMiteVoXEvents_OnWindowNameChangedEventHandler OnWindowNameChanged
         {
-            lock (this)
+            add
             {
-                if (m_ConnectionPoint == null)
+                lock (this)
                 {
-                    Init();
+                    if (m_ConnectionPoint == null)
+                    {
+                        Init();
+                    }
+                    IMiteVoXEvents_SinkHelper helper = new IMiteVoXEvents_SinkHelper();
+                    int num = 0;
+                    m_ConnectionPoint.Advise(helper, out num);
+                    helper.m_dwCookie = num;
+                    helper.m_OnWindowNameChangedDelegate = value;
+                    m_aEventSinkHelpers.Add(helper);
                 }
-                IMiteVoXEvents_SinkHelper helper = new IMiteVoXEvents_SinkHelper();
-                int num = 0;
-                m_ConnectionPoint.Advise(helper, out num);
-                helper.m_dwCookie = num;
-                helper.m_OnWindowNameChangedDelegate = handler;
-                m_aEventSinkHelpers.Add(helper);
+            }
+            /// <summary>
+            /// The connection point is released only by a remove call whose match leaves the list
+            /// empty. Removing handlers one by one until none remain returns the provider to its
+            /// unconnected starting state.
+            /// </summary>
+            remove
+            {
+                lock (this)
+                {
+                    if (m_aEventSinkHelpers != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        int index = 0;
+                        if (0 < count)
+                        {
+                            do
+                            {
+                                IMiteVoXEvents_SinkHelper helper = (IMiteVoXEvents_SinkHelper) m_aEventSinkHelpers[index];
+                                if ((helper.m_OnWindowNameChangedDelegate != null) && helper.m_OnWindowNameChangedDelegate.Equals(value))
+                                {
+                                    m_aEventSinkHelpers.RemoveAt(index);
+                                    m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                                    if (count <= 1)
+                                    {
+                                        ConnectionPoints.Release(m_ConnectionPoint);
+                                        m_ConnectionPoint = null;
+                                        m_aEventSinkHelpers = null;
+                                    }
+                                    break;
+                                }
+                                index++;
+                            }
+                            while (index < count);
+                        }
+                    }
+                }
             }
         }
 
@@ -382,31 +988,91 @@ namespace MiteVo
         /// m_OnContextSensitiveMenuItemDelegate and counts toward the shared list that decides
         /// release.
         /// </summary>
-        public void add_OnContextSensitiveMenuItem(IMiteVoXEvents_OnContextSensitiveMenuItemEventHandler handler)
+        public event IMiteVoXEvents_OnContextSensitiveMenuItemEventHandler OnContextSensitiveMenuItem
         {
-            lock (this)
+            add
             {
-                if (m_ConnectionPoint == null)
+                lock (this)
                 {
-                    Init();
+                    if (m_ConnectionPoint == null)
+                    {
+                        Init();
+                    }
+                    IMiteVoXEvents_SinkHelper helper = new IMiteVoXEvents_SinkHelper();
+                    int num = 0;
+                    m_ConnectionPoint.Advise(helper, out num);
+                    helper.m_dwCookie = num;
+                    helper.m_OnContextSensitiveMenuItemDelegate = value;
+                    m_aEventSinkHelpers.Add(helper);
                 }
-                IMiteVoXEvents_SinkHelper helper = new IMiteVoXEvents_SinkHelper();
-                int num = 0;
-                m_ConnectionPoint.Advise(helper, out num);
-                helper.m_dwCookie = num;
-                helper.m_OnContextSensitiveMenuItemDelegate = handler;
-                m_aEventSinkHelpers.Add(helper);
+            }
+            /// <summary>
+            /// This is the last of the remove methods and works the same way, on
+            /// m_OnContextSensitiveMenuItemDelegate.
+            /// </summary>
+            remove
+            {
+                lock (this)
+                {
+                    if (m_aEventSinkHelpers != null)
+                    {
+                        int count = m_aEventSinkHelpers.Count;
+                        int index = 0;
+                        if (0 < count)
+                        {
+                            do
+                            {
+                                IMiteVoXEvents_SinkHelper helper = (IMiteVoXEvents_SinkHelper) m_aEventSinkHelpers[index];
+                                if ((helper.m_OnContextSensitiveMenuItemDelegate != null) && helper.m_OnContextSensitiveMenuItemDelegate.Equals(value))
+                                {
+                                    m_aEventSinkHelpers.RemoveAt(index);
+                                    m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                                    if (count <= 1)
+                                    {
+                                        // This release happens only when this was the sole helper of
+                                        // any event kind. Any other remaining subscription keeps the
+                                        // connection point in use.
+                                        ConnectionPoints.Release(m_ConnectionPoint);
+                                        m_ConnectionPoint = null;
+                                        m_aEventSinkHelpers = null;
+                                    }
+                                    break;
+                                }
+                                index++;
+                            }
+                            while (index < count);
+                        }
+                    }
+                }
             }
         }
 
         /// <summary>
-        /// Runs Finalize directly, then calls GC.SuppressFinalize so the garbage collector does not
+        /// Runs the finalizer's Disconnect, then calls GC.SuppressFinalize so the garbage collector does not
         /// also queue this instance for finalization.
         /// </summary>
         public void Dispose()
         {
-            Finalize();
+            Disconnect();
             GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Unadvises every sink still connected and releases the connection point.
+        /// </summary>
+        ~IMiteVoXEvents_EventProvider()
+        {
+            Disconnect();
+        }
+
+        private void Disconnect()
+        {
+            lock (this)
+            {
+                ConnectionPoints.UnadviseAll(m_ConnectionPoint, m_aEventSinkHelpers, sink => ((IMiteVoXEvents_SinkHelper)sink).m_dwCookie);
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+            }
         }
 
         /// <summary>
@@ -427,622 +1093,6 @@ namespace MiteVo
             // A new empty list is created together with each lookup, so the list and the
             // connection point start out in step.
             m_aEventSinkHelpers = new ArrayList();
-        }
-
-        /// <summary>
-        /// Ends one subscription. It finds the first helper whose account-status delegate equals
-        /// handler, takes it out of the list and calls Unadvise with its cookie. A handler that was
-        /// never added, or a call made after every handler is gone, changes nothing.
-        /// </summary>
-        public void remove_OnAccountStatusChanged(IMiteVoXEvents_OnAccountStatusChangedEventHandler handler)
-        {
-            lock (this)
-            {
-                // The list is null before the first add and after the last removal, so there is
-                // nothing to search.
-                if (m_aEventSinkHelpers != null)
-                {
-                    // Count is read once, before the loop. A stale value is harmless because the
-                    // loop exits right after its single RemoveAt.
-                    int count = m_aEventSinkHelpers.Count;
-                    int index = 0;
-                    if (0 < count)
-                    {
-                        do
-                        {
-                            IMiteVoXEvents_SinkHelper helper = (IMiteVoXEvents_SinkHelper) m_aEventSinkHelpers[index];
-                            // Helpers made for other events have this field null and are skipped.
-                            // Delegate Equals matches the same method on the same target, so a
-                            // newly built delegate for the same method and object still finds the
-                            // helper.
-                            if ((helper.m_OnAccountStatusChangedDelegate != null) && helper.m_OnAccountStatusChangedDelegate.Equals(handler))
-                            {
-                                m_aEventSinkHelpers.RemoveAt(index);
-                                // Unadvise with the stored cookie ends that helper's connection on
-                                // the component.
-                                m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                                // count is the size before RemoveAt, so a value of 1 means the
-                                // list is now empty. The connection point is then released and
-                                // both fields are set to null, so the next add runs Init again.
-                                if (count <= 1)
-                                {
-                                    Marshal.ReleaseComObject(m_ConnectionPoint);
-                                    m_ConnectionPoint = null;
-                                    m_aEventSinkHelpers = null;
-                                }
-                                // Only the first matching helper is removed per call.
-                                break;
-                            }
-                            index++;
-                        }
-                        while (index < count);
-                    }
-                }
-            }
-        }
-
-        /// <summary>
-        /// The search and release rules are the same as remove_OnAccountStatusChanged, applied to
-        /// m_OnActivateDelegate.
-        /// </summary>
-        public void remove_OnActivate(IMiteVoXEvents_OnActivateEventHandler handler)
-        {
-            lock (this)
-            {
-                if (m_aEventSinkHelpers != null)
-                {
-                    int count = m_aEventSinkHelpers.Count;
-                    int index = 0;
-                    if (0 < count)
-                    {
-                        do
-                        {
-                            IMiteVoXEvents_SinkHelper helper = (IMiteVoXEvents_SinkHelper) m_aEventSinkHelpers[index];
-                            if ((helper.m_OnActivateDelegate != null) && helper.m_OnActivateDelegate.Equals(handler))
-                            {
-                                m_aEventSinkHelpers.RemoveAt(index);
-                                m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                                // Example: the list holds an OnActivate helper and an OnClick
-                                // helper, so count is 2. The match at index 0 is removed and
-                                // unadvised, but 2 is greater than 1, so the connection point
-                                // stays for the OnClick helper. Removing that OnClick handler
-                                // later sees a count of 1 and releases the point.
-                                if (count <= 1)
-                                {
-                                    Marshal.ReleaseComObject(m_ConnectionPoint);
-                                    m_ConnectionPoint = null;
-                                    m_aEventSinkHelpers = null;
-                                }
-                                break;
-                            }
-                            index++;
-                        }
-                        while (index < count);
-                    }
-                }
-            }
-        }
-
-        public void remove_OnAlertSelected(IMiteVoXEvents_OnAlertSelectedEventHandler handler)
-        {
-            lock (this)
-            {
-                if (m_aEventSinkHelpers != null)
-                {
-                    int count = m_aEventSinkHelpers.Count;
-                    int index = 0;
-                    // The list can be non-null but empty when Init ran and the first Advise then
-                    // threw. This check keeps the do-while from reading index 0 of an empty list.
-                    if (0 < count)
-                    {
-                        do
-                        {
-                            IMiteVoXEvents_SinkHelper helper = (IMiteVoXEvents_SinkHelper) m_aEventSinkHelpers[index];
-                            if ((helper.m_OnAlertSelectedDelegate != null) && helper.m_OnAlertSelectedDelegate.Equals(handler))
-                            {
-                                m_aEventSinkHelpers.RemoveAt(index);
-                                m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                                if (count <= 1)
-                                {
-                                    Marshal.ReleaseComObject(m_ConnectionPoint);
-                                    m_ConnectionPoint = null;
-                                    m_aEventSinkHelpers = null;
-                                }
-                                break;
-                            }
-                            index++;
-                        }
-                        while (index < count);
-                    }
-                }
-            }
-        }
-
-        /// <summary>
-        /// The scan uses the position in the list, so removing a helper shifts the later ones down.
-        /// The break keeps the loop from reading past the shortened list.
-        /// </summary>
-        public void remove_OnBeforeModal(IMiteVoXEvents_OnBeforeModalEventHandler handler)
-        {
-            lock (this)
-            {
-                if (m_aEventSinkHelpers != null)
-                {
-                    int count = m_aEventSinkHelpers.Count;
-                    int index = 0;
-                    if (0 < count)
-                    {
-                        do
-                        {
-                            IMiteVoXEvents_SinkHelper helper = (IMiteVoXEvents_SinkHelper) m_aEventSinkHelpers[index];
-                            if ((helper.m_OnBeforeModalDelegate != null) && helper.m_OnBeforeModalDelegate.Equals(handler))
-                            {
-                                m_aEventSinkHelpers.RemoveAt(index);
-                                m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                                if (count <= 1)
-                                {
-                                    Marshal.ReleaseComObject(m_ConnectionPoint);
-                                    m_ConnectionPoint = null;
-                                    m_aEventSinkHelpers = null;
-                                }
-                                // Without this break, the next pass would use the old count
-                                // against a list that is one shorter.
-                                break;
-                            }
-                            index++;
-                        }
-                        while (index < count);
-                    }
-                }
-            }
-        }
-
-        /// <summary>
-        /// A null handler matches nothing, because Equals(null) on a non-null delegate is false.
-        /// Such a call scans the list and leaves it unchanged.
-        /// </summary>
-        public void remove_OnClick(IMiteVoXEvents_OnClickEventHandler handler)
-        {
-            lock (this)
-            {
-                if (m_aEventSinkHelpers != null)
-                {
-                    int count = m_aEventSinkHelpers.Count;
-                    int index = 0;
-                    if (0 < count)
-                    {
-                        do
-                        {
-                            IMiteVoXEvents_SinkHelper helper = (IMiteVoXEvents_SinkHelper) m_aEventSinkHelpers[index];
-                            if ((helper.m_OnClickDelegate != null) && helper.m_OnClickDelegate.Equals(handler))
-                            {
-                                m_aEventSinkHelpers.RemoveAt(index);
-                                m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                                if (count <= 1)
-                                {
-                                    Marshal.ReleaseComObject(m_ConnectionPoint);
-                                    m_ConnectionPoint = null;
-                                    m_aEventSinkHelpers = null;
-                                }
-                                break;
-                            }
-                            index++;
-                        }
-                        while (index < count);
-                    }
-                }
-            }
-        }
-
-        /// <summary>
-        /// When no helper matches, index climbs to count and the loop ends. The list, the cookies
-        /// and the connection point are all left as they were.
-        /// </summary>
-        public void remove_OnCreate(IMiteVoXEvents_OnCreateEventHandler handler)
-        {
-            lock (this)
-            {
-                if (m_aEventSinkHelpers != null)
-                {
-                    int count = m_aEventSinkHelpers.Count;
-                    int index = 0;
-                    if (0 < count)
-                    {
-                        do
-                        {
-                            IMiteVoXEvents_SinkHelper helper = (IMiteVoXEvents_SinkHelper) m_aEventSinkHelpers[index];
-                            if ((helper.m_OnCreateDelegate != null) && helper.m_OnCreateDelegate.Equals(handler))
-                            {
-                                m_aEventSinkHelpers.RemoveAt(index);
-                                m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                                if (count <= 1)
-                                {
-                                    Marshal.ReleaseComObject(m_ConnectionPoint);
-                                    m_ConnectionPoint = null;
-                                    m_aEventSinkHelpers = null;
-                                }
-                                break;
-                            }
-                            index++;
-                        }
-                        while (index < count);
-                    }
-                }
-            }
-        }
-
-        public void remove_OnCustomMenuItem(IMiteVoXEvents_OnCustomMenuItemEventHandler handler)
-        {
-            lock (this)
-            {
-                if (m_aEventSinkHelpers != null)
-                {
-                    int count = m_aEventSinkHelpers.Count;
-                    int index = 0;
-                    if (0 < count)
-                    {
-                        do
-                        {
-                            IMiteVoXEvents_SinkHelper helper = (IMiteVoXEvents_SinkHelper) m_aEventSinkHelpers[index];
-                            if ((helper.m_OnCustomMenuItemDelegate != null) && helper.m_OnCustomMenuItemDelegate.Equals(handler))
-                            {
-                                // The helper leaves the list before Unadvise is called. If
-                                // Unadvise throws, the helper is already gone from the list and
-                                // the release check below does not run.
-                                m_aEventSinkHelpers.RemoveAt(index);
-                                m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                                if (count <= 1)
-                                {
-                                    Marshal.ReleaseComObject(m_ConnectionPoint);
-                                    m_ConnectionPoint = null;
-                                    m_aEventSinkHelpers = null;
-                                }
-                                break;
-                            }
-                            index++;
-                        }
-                        while (index < count);
-                    }
-                }
-            }
-        }
-
-        /// <summary>
-        /// If the same handler was added twice, this call removes and unadvises only the first of
-        /// the two helpers. A second call is needed for the other.
-        /// </summary>
-        public void remove_OnDblClick(IMiteVoXEvents_OnDblClickEventHandler handler)
-        {
-            lock (this)
-            {
-                if (m_aEventSinkHelpers != null)
-                {
-                    int count = m_aEventSinkHelpers.Count;
-                    int index = 0;
-                    if (0 < count)
-                    {
-                        do
-                        {
-                            IMiteVoXEvents_SinkHelper helper = (IMiteVoXEvents_SinkHelper) m_aEventSinkHelpers[index];
-                            if ((helper.m_OnDblClickDelegate != null) && helper.m_OnDblClickDelegate.Equals(handler))
-                            {
-                                m_aEventSinkHelpers.RemoveAt(index);
-                                m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                                if (count <= 1)
-                                {
-                                    Marshal.ReleaseComObject(m_ConnectionPoint);
-                                    m_ConnectionPoint = null;
-                                    m_aEventSinkHelpers = null;
-                                }
-                                break;
-                            }
-                            index++;
-                        }
-                        while (index < count);
-                    }
-                }
-            }
-        }
-
-        public void remove_OnDeactivate(IMiteVoXEvents_OnDeactivateEventHandler handler)
-        {
-            lock (this)
-            {
-                if (m_aEventSinkHelpers != null)
-                {
-                    int count = m_aEventSinkHelpers.Count;
-                    int index = 0;
-                    if (0 < count)
-                    {
-                        do
-                        {
-                            IMiteVoXEvents_SinkHelper helper = (IMiteVoXEvents_SinkHelper) m_aEventSinkHelpers[index];
-                            if ((helper.m_OnDeactivateDelegate != null) && helper.m_OnDeactivateDelegate.Equals(handler))
-                            {
-                                m_aEventSinkHelpers.RemoveAt(index);
-                                m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                                // After the release, remove calls return at the null check and the
-                                // next add calls Init for a new connection point and list.
-                                if (count <= 1)
-                                {
-                                    Marshal.ReleaseComObject(m_ConnectionPoint);
-                                    m_ConnectionPoint = null;
-                                    m_aEventSinkHelpers = null;
-                                }
-                                break;
-                            }
-                            index++;
-                        }
-                        while (index < count);
-                    }
-                }
-            }
-        }
-
-        /// <summary>
-        /// The search and release rules are the same as the other remove methods, applied to
-        /// m_OnDestroyDelegate.
-        /// </summary>
-        public void remove_OnDestroy(IMiteVoXEvents_OnDestroyEventHandler handler)
-        {
-            lock (this)
-            {
-                if (m_aEventSinkHelpers != null)
-                {
-                    int count = m_aEventSinkHelpers.Count;
-                    int index = 0;
-                    if (0 < count)
-                    {
-                        do
-                        {
-                            IMiteVoXEvents_SinkHelper helper = (IMiteVoXEvents_SinkHelper) m_aEventSinkHelpers[index];
-                            if ((helper.m_OnDestroyDelegate != null) && helper.m_OnDestroyDelegate.Equals(handler))
-                            {
-                                m_aEventSinkHelpers.RemoveAt(index);
-                                m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                                if (count <= 1)
-                                {
-                                    // ReleaseComObject drops the runtime wrapper's reference to
-                                    // the connection point. m_ConnectionPointContainer is left as
-                                    // it is, so Init can find the point again.
-                                    Marshal.ReleaseComObject(m_ConnectionPoint);
-                                    m_ConnectionPoint = null;
-                                    m_aEventSinkHelpers = null;
-                                }
-                                break;
-                            }
-                            index++;
-                        }
-                        while (index < count);
-                    }
-                }
-            }
-        }
-
-        /// <summary>
-        /// Example: the list holds an OnClick helper at index 0 and an OnKeyPress helper at index
-        /// 1, so count is 2. Index 0 is skipped because its KeyPress field is null, and index 1
-        /// matches and is removed. The count was 2, so the connection point stays.
-        /// </summary>
-        public void remove_OnKeyPress(IMiteVoXEvents_OnKeyPressEventHandler handler)
-        {
-            lock (this)
-            {
-                if (m_aEventSinkHelpers != null)
-                {
-                    int count = m_aEventSinkHelpers.Count;
-                    int index = 0;
-                    if (0 < count)
-                    {
-                        do
-                        {
-                            IMiteVoXEvents_SinkHelper helper = (IMiteVoXEvents_SinkHelper) m_aEventSinkHelpers[index];
-                            if ((helper.m_OnKeyPressDelegate != null) && helper.m_OnKeyPressDelegate.Equals(handler))
-                            {
-                                m_aEventSinkHelpers.RemoveAt(index);
-                                m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                                if (count <= 1)
-                                {
-                                    Marshal.ReleaseComObject(m_ConnectionPoint);
-                                    m_ConnectionPoint = null;
-                                    m_aEventSinkHelpers = null;
-                                }
-                                break;
-                            }
-                            index++;
-                        }
-                        while (index < count);
-                    }
-                }
-            }
-        }
-
-        public void remove_OnNewAlert(IMiteVoXEvents_OnNewAlertEventHandler handler)
-        {
-            // Holding the shared lock means no add can append a helper, and no other remove can
-            // shrink the list, while this scan runs.
-            lock (this)
-            {
-                if (m_aEventSinkHelpers != null)
-                {
-                    int count = m_aEventSinkHelpers.Count;
-                    int index = 0;
-                    if (0 < count)
-                    {
-                        do
-                        {
-                            IMiteVoXEvents_SinkHelper helper = (IMiteVoXEvents_SinkHelper) m_aEventSinkHelpers[index];
-                            if ((helper.m_OnNewAlertDelegate != null) && helper.m_OnNewAlertDelegate.Equals(handler))
-                            {
-                                m_aEventSinkHelpers.RemoveAt(index);
-                                m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                                if (count <= 1)
-                                {
-                                    Marshal.ReleaseComObject(m_ConnectionPoint);
-                                    m_ConnectionPoint = null;
-                                    m_aEventSinkHelpers = null;
-                                }
-                                break;
-                            }
-                            index++;
-                        }
-                        while (index < count);
-                    }
-                }
-            }
-        }
-
-        /// <summary>
-        /// Only m_OnOddsMakerDebugDelegate is compared. Subscriptions for other events keep the
-        /// connection point alive even after the last OnOddsMakerDebug handler is removed.
-        /// </summary>
-        public void remove_OnOddsMakerDebug(IMiteVoXEvents_OnOddsMakerDebugEventHandler handler)
-        {
-            lock (this)
-            {
-                if (m_aEventSinkHelpers != null)
-                {
-                    int count = m_aEventSinkHelpers.Count;
-                    int index = 0;
-                    if (0 < count)
-                    {
-                        do
-                        {
-                            IMiteVoXEvents_SinkHelper helper = (IMiteVoXEvents_SinkHelper) m_aEventSinkHelpers[index];
-                            if ((helper.m_OnOddsMakerDebugDelegate != null) && helper.m_OnOddsMakerDebugDelegate.Equals(handler))
-                            {
-                                m_aEventSinkHelpers.RemoveAt(index);
-                                m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                                if (count <= 1)
-                                {
-                                    Marshal.ReleaseComObject(m_ConnectionPoint);
-                                    m_ConnectionPoint = null;
-                                    m_aEventSinkHelpers = null;
-                                }
-                                break;
-                            }
-                            index++;
-                        }
-                        while (index < count);
-                    }
-                }
-            }
-        }
-
-        /// <summary>
-        /// Example: three helpers, with the OnPaint match at index 2. Indexes 0 and 1 are skipped,
-        /// the helper at index 2 is removed and unadvised, and count 3 is above 1, so two helpers
-        /// and the connection point remain.
-        /// </summary>
-        public void remove_OnPaint(IMiteVoXEvents_OnPaintEventHandler handler)
-        {
-            lock (this)
-            {
-                if (m_aEventSinkHelpers != null)
-                {
-                    int count = m_aEventSinkHelpers.Count;
-                    int index = 0;
-                    if (0 < count)
-                    {
-                        do
-                        {
-                            IMiteVoXEvents_SinkHelper helper = (IMiteVoXEvents_SinkHelper) m_aEventSinkHelpers[index];
-                            if ((helper.m_OnPaintDelegate != null) && helper.m_OnPaintDelegate.Equals(handler))
-                            {
-                                m_aEventSinkHelpers.RemoveAt(index);
-                                m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                                if (count <= 1)
-                                {
-                                    Marshal.ReleaseComObject(m_ConnectionPoint);
-                                    m_ConnectionPoint = null;
-                                    m_aEventSinkHelpers = null;
-                                }
-                                break;
-                            }
-                            index++;
-                        }
-                        while (index < count);
-                    }
-                }
-            }
-        }
-
-        /// <summary>
-        /// The connection point is released only by a remove call whose match leaves the list
-        /// empty. Removing handlers one by one until none remain returns the provider to its
-        /// unconnected starting state.
-        /// </summary>
-        public void remove_OnWindowNameChanged(IMiteVoXEvents_OnWindowNameChangedEventHandler handler)
-        {
-            lock (this)
-            {
-                if (m_aEventSinkHelpers != null)
-                {
-                    int count = m_aEventSinkHelpers.Count;
-                    int index = 0;
-                    if (0 < count)
-                    {
-                        do
-                        {
-                            IMiteVoXEvents_SinkHelper helper = (IMiteVoXEvents_SinkHelper) m_aEventSinkHelpers[index];
-                            if ((helper.m_OnWindowNameChangedDelegate != null) && helper.m_OnWindowNameChangedDelegate.Equals(handler))
-                            {
-                                m_aEventSinkHelpers.RemoveAt(index);
-                                m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                                if (count <= 1)
-                                {
-                                    Marshal.ReleaseComObject(m_ConnectionPoint);
-                                    m_ConnectionPoint = null;
-                                    m_aEventSinkHelpers = null;
-                                }
-                                break;
-                            }
-                            index++;
-                        }
-                        while (index < count);
-                    }
-                }
-            }
-        }
-
-        /// <summary>
-        /// This is the last of the remove methods and works the same way, on
-        /// m_OnContextSensitiveMenuItemDelegate.
-        /// </summary>
-        public void remove_OnContextSensitiveMenuItem(IMiteVoXEvents_OnContextSensitiveMenuItemEventHandler handler)
-        {
-            lock (this)
-            {
-                if (m_aEventSinkHelpers != null)
-                {
-                    int count = m_aEventSinkHelpers.Count;
-                    int index = 0;
-                    if (0 < count)
-                    {
-                        do
-                        {
-                            IMiteVoXEvents_SinkHelper helper = (IMiteVoXEvents_SinkHelper) m_aEventSinkHelpers[index];
-                            if ((helper.m_OnContextSensitiveMenuItemDelegate != null) && helper.m_OnContextSensitiveMenuItemDelegate.Equals(handler))
-                            {
-                                m_aEventSinkHelpers.RemoveAt(index);
-                                m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-                                if (count <= 1)
-                                {
-                                    // This release happens only when this was the sole helper of
-                                    // any event kind. Any other remaining subscription keeps the
-                                    // connection point in use.
-                                    Marshal.ReleaseComObject(m_ConnectionPoint);
-                                    m_ConnectionPoint = null;
-                                    m_aEventSinkHelpers = null;
-                                }
-                                break;
-                            }
-                            index++;
-                        }
-                        while (index < count);
-                    }
-                }
-            }
         }
     }
 }

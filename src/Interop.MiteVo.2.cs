@@ -227,6 +227,14 @@ namespace MiteVo
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(21)]
         public virtual extern void SetSubComponent([System.Runtime.InteropServices.InAttribute()] bool IsSubComponent);
+        
+        public virtual extern event IGenericDispatchEvents_OnClickEventHandler OnClick;
+        
+        public virtual extern event IGenericDispatchEvents_OnKeyPressEventHandler OnKeyPress;
+        
+        public virtual extern event IGenericDispatchEvents_OnListUpdatedEventHandler OnListUpdated;
+        
+        public virtual extern event IGenericDispatchEvents_OnListOfListsUpdatedEventHandler OnListOfListsUpdated;
     }
     
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
@@ -240,6 +248,16 @@ namespace MiteVo
     
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IGenericDispatchEvents_OnListOfListsUpdatedEventHandler();
+    
+    [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
+    public interface IGenericDispatchEvents_Event
+    {
+        event IGenericDispatchEvents_OnClickEventHandler OnClick;
+        event IGenericDispatchEvents_OnKeyPressEventHandler OnKeyPress;
+        event IGenericDispatchEvents_OnListUpdatedEventHandler OnListUpdated;
+        event IGenericDispatchEvents_OnListOfListsUpdatedEventHandler OnListOfListsUpdated;
+    }
     
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
@@ -321,6 +339,12 @@ namespace MiteVo
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(201)]
         public virtual extern void Request([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string URL);
+        
+        public virtual extern event IGenericNetRequestXEvents_OnClickEventHandler OnClick;
+        
+        public virtual extern event IGenericNetRequestXEvents_OnKeyPressEventHandler OnKeyPress;
+        
+        public virtual extern event IGenericNetRequestXEvents_OnResultEventHandler OnResult;
     }
     
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
@@ -331,6 +355,15 @@ namespace MiteVo
     
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void IGenericNetRequestXEvents_OnResultEventHandler([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Result);
+    
+    [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
+    public interface IGenericNetRequestXEvents_Event
+    {
+        event IGenericNetRequestXEvents_OnClickEventHandler OnClick;
+        event IGenericNetRequestXEvents_OnKeyPressEventHandler OnKeyPress;
+        event IGenericNetRequestXEvents_OnResultEventHandler OnResult;
+    }
     
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
@@ -351,12 +384,6 @@ namespace MiteVo
         [System.Runtime.InteropServices.DispIdAttribute(203)]
         void OnResult([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string Result);
     }
-    
-    [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    public delegate void ISymbolListControlEvents_OnListFromServerEventHandler();
-    
-    [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    public delegate void IListOfListsEvents_OnUpdateEventHandler();
     
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("54B71384-9EE9-4E1D-BF28-DD467C1F0130")]

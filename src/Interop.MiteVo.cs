@@ -168,7 +168,7 @@ namespace MiteVo {
                                 // the connection point and nulls the list, so the next add runs
                                 // Init again.
                                 if ((limit <= 1)) {
-                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    ConnectionPoints.Release(this.m_ConnectionPoint);
                                     this.m_ConnectionPoint = null;
                                     this.m_aEventSinkHelpers = null;
                                 }
@@ -215,7 +215,7 @@ namespace MiteVo {
                                 this.m_aEventSinkHelpers.RemoveAt(i);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((limit <= 1)) {
-                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    ConnectionPoints.Release(this.m_ConnectionPoint);
                                     this.m_ConnectionPoint = null;
                                     this.m_aEventSinkHelpers = null;
                                 }
@@ -260,7 +260,7 @@ namespace MiteVo {
                                 this.m_aEventSinkHelpers.RemoveAt(i);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((limit <= 1)) {
-                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    ConnectionPoints.Release(this.m_ConnectionPoint);
                                     this.m_ConnectionPoint = null;
                                     this.m_aEventSinkHelpers = null;
                                 }
@@ -284,12 +284,27 @@ namespace MiteVo {
         }
         
         /// <summary>
-        /// Runs Finalize directly, then suppresses the GC finalizer so that logic does not run a
+        /// Runs the finalizer's Disconnect, then suppresses the GC finalizer so that logic does not run a
         /// second time during collection.
         /// </summary>
         public void Dispose() {
-            this.Finalize();
+            this.Disconnect();
             System.GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Unadvises every sink still connected and releases the connection point.
+        /// </summary>
+        ~IGenericNetRequestXEvents_EventProvider() {
+            this.Disconnect();
+        }
+
+        private void Disconnect() {
+            lock (this) {
+                ConnectionPoints.UnadviseAll(this.m_ConnectionPoint, this.m_aEventSinkHelpers, sink => ((IGenericNetRequestXEvents_SinkHelper)(sink)).m_dwCookie);
+                this.m_ConnectionPoint = null;
+                this.m_aEventSinkHelpers = null;
+            }
         }
     }
     
@@ -409,7 +424,7 @@ namespace MiteVo {
                                 // connection is released only when the fourth one is removed,
                                 // whatever the order.
                                 if ((limit <= 1)) {
-                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    ConnectionPoints.Release(this.m_ConnectionPoint);
                                     this.m_ConnectionPoint = null;
                                     this.m_aEventSinkHelpers = null;
                                 }
@@ -454,7 +469,7 @@ namespace MiteVo {
                                 this.m_aEventSinkHelpers.RemoveAt(i);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((limit <= 1)) {
-                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    ConnectionPoints.Release(this.m_ConnectionPoint);
                                     this.m_ConnectionPoint = null;
                                     this.m_aEventSinkHelpers = null;
                                 }
@@ -499,7 +514,7 @@ namespace MiteVo {
                                 this.m_aEventSinkHelpers.RemoveAt(i);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((limit <= 1)) {
-                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    ConnectionPoints.Release(this.m_ConnectionPoint);
                                     this.m_ConnectionPoint = null;
                                     this.m_aEventSinkHelpers = null;
                                 }
@@ -544,7 +559,7 @@ namespace MiteVo {
                                 this.m_aEventSinkHelpers.RemoveAt(i);
                                 this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                                 if ((limit <= 1)) {
-                                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                    ConnectionPoints.Release(this.m_ConnectionPoint);
                                     this.m_ConnectionPoint = null;
                                     this.m_aEventSinkHelpers = null;
                                 }
@@ -564,8 +579,23 @@ namespace MiteVo {
         }
         
         public void Dispose() {
-            this.Finalize();
+            this.Disconnect();
             System.GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Unadvises every sink still connected and releases the connection point.
+        /// </summary>
+        ~IGenericDispatchEvents_EventProvider() {
+            this.Disconnect();
+        }
+
+        private void Disconnect() {
+            lock (this) {
+                ConnectionPoints.UnadviseAll(this.m_ConnectionPoint, this.m_aEventSinkHelpers, sink => ((IGenericDispatchEvents_SinkHelper)(sink)).m_dwCookie);
+                this.m_ConnectionPoint = null;
+                this.m_aEventSinkHelpers = null;
+            }
         }
     }
     

@@ -146,7 +146,7 @@ namespace MiteVo
 								this.m_ConnectionPoint.Unadvise(iListOfListsEvents_SinkHelper.m_dwCookie);
 								if (num <= 1)
 								{
-									Marshal.ReleaseComObject(this.m_ConnectionPoint);
+									ConnectionPoints.Release(this.m_ConnectionPoint);
 									this.m_ConnectionPoint = null;
 									this.m_aEventSinkHelpers = null;
 									break;
@@ -178,8 +178,26 @@ namespace MiteVo
 
 		public void Dispose()
 		{
-			this.Finalize();
+			this.Disconnect();
 			GC.SuppressFinalize(this);
+		}
+
+		/// <summary>
+		/// Unadvises every sink still connected and releases the connection point.
+		/// </summary>
+		~IListOfListsEvents_EventProvider()
+		{
+			this.Disconnect();
+		}
+
+		private void Disconnect()
+		{
+			lock (this)
+			{
+				ConnectionPoints.UnadviseAll(this.m_ConnectionPoint, this.m_aEventSinkHelpers, sink => ((IListOfListsEvents_SinkHelper)sink).m_dwCookie);
+				this.m_ConnectionPoint = null;
+				this.m_aEventSinkHelpers = null;
+			}
 		}
 	}
 }

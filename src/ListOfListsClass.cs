@@ -27,5 +27,7 @@ namespace MiteVo {
         [System.Runtime.InteropServices.DispIdAttribute(3)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         public virtual extern SymbolListControl GetNextList();
+        
+        public virtual extern event IListOfListsEvents_OnUpdateEventHandler OnUpdate;
     }
 }

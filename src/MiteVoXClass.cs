@@ -60,5 +60,37 @@ namespace MiteVo {
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(34)]
         public virtual extern void AddCustomMenuItemToTop([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string Display, [System.Runtime.InteropServices.InAttribute()] int ID);
+        
+        public virtual extern event IMiteVoXEvents_OnClickEventHandler OnClick;
+        
+        public virtual extern event IMiteVoXEvents_OnActivateEventHandler OnActivate;
+        
+        public virtual extern event IMiteVoXEvents_OnDblClickEventHandler OnDblClick;
+        
+        public virtual extern event IMiteVoXEvents_OnKeyPressEventHandler OnKeyPress;
+        
+        public virtual extern event IMiteVoXEvents_OnDeactivateEventHandler OnDeactivate;
+        
+        public virtual extern event IMiteVoXEvents_OnDestroyEventHandler OnDestroy;
+        
+        public virtual extern event IMiteVoXEvents_OnPaintEventHandler OnPaint;
+        
+        public virtual extern event IMiteVoXEvents_OnCreateEventHandler OnCreate;
+        
+        public virtual extern event IMiteVoXEvents_OnAlertSelectedEventHandler OnAlertSelected;
+        
+        public virtual extern event IMiteVoXEvents_OnNewAlertEventHandler OnNewAlert;
+        
+        public virtual extern event IMiteVoXEvents_OnCustomMenuItemEventHandler OnCustomMenuItem;
+        
+        public virtual extern event IMiteVoXEvents_OnWindowNameChangedEventHandler OnWindowNameChanged;
+        
+        public virtual extern event IMiteVoXEvents_OnContextSensitiveMenuItemEventHandler OnContextSensitiveMenuItem;
+        
+        public virtual extern event IMiteVoXEvents_OnBeforeModalEventHandler OnBeforeModal;
+        
+        public virtual extern event IMiteVoXEvents_OnAccountStatusChangedEventHandler OnAccountStatusChanged;
+        
+        public virtual extern event IMiteVoXEvents_OnOddsMakerDebugEventHandler OnOddsMakerDebug;
     }
 }

@@ -17,9 +17,6 @@ namespace MiteVo
 	using System.Threading;
 
 	[ComVisible(true)]
-	public delegate void IStatusBarXEvents_OnClickEventHandler();
-
-	[ComVisible(true)]
 	public partial interface IStatusBarXEvents_Event
 	{
 		/// <summary>
@@ -31,18 +28,12 @@ namespace MiteVo
 		event IStatusBarXEvents_OnClickEventHandler OnClick;
 	}
 
-	[ComVisible(true)]
-	public delegate void IStatusBarXEvents_OnActivateEventHandler();
-
 	public partial interface IStatusBarXEvents_Event
 	{
 		[DispId(-603)]
 		[method: ComVisible(false)]
 		event IStatusBarXEvents_OnActivateEventHandler OnActivate;
 	}
-
-	[ComVisible(true)]
-	public delegate void IStatusBarXEvents_OnDblClickEventHandler();
 
 	public partial interface IStatusBarXEvents_Event
 	{
@@ -51,22 +42,12 @@ namespace MiteVo
 		event IStatusBarXEvents_OnDblClickEventHandler OnDblClick;
 	}
 
-	/// <summary>
-	/// This delegate takes no arguments, so a handler learns that a key was pressed but receives no
-	/// key code.
-	/// </summary>
-	[ComVisible(true)]
-	public delegate void IStatusBarXEvents_OnKeyPressEventHandler();
-
 	public partial interface IStatusBarXEvents_Event
 	{
 		[DispId(-602)]
 		[method: ComVisible(false)]
 		event IStatusBarXEvents_OnKeyPressEventHandler OnKeyPress;
 	}
-
-	[ComVisible(true)]
-	public delegate void IStatusBarXEvents_OnDeactivateEventHandler();
 
 	public partial interface IStatusBarXEvents_Event
 	{
@@ -75,18 +56,12 @@ namespace MiteVo
 		event IStatusBarXEvents_OnDeactivateEventHandler OnDeactivate;
 	}
 
-	[ComVisible(true)]
-	public delegate void IStatusBarXEvents_OnDestroyEventHandler();
-
 	public partial interface IStatusBarXEvents_Event
 	{
 		[DispId(-606)]
 		[method: ComVisible(false)]
 		event IStatusBarXEvents_OnDestroyEventHandler OnDestroy;
 	}
-
-	[ComVisible(true)]
-	public delegate void IStatusBarXEvents_OnPaintEventHandler();
 
 	public partial interface IStatusBarXEvents_Event
 	{
@@ -95,138 +70,11 @@ namespace MiteVo
 		event IStatusBarXEvents_OnPaintEventHandler OnPaint;
 	}
 
-	[ComVisible(true)]
-	public delegate void IStatusBarXEvents_OnCreateEventHandler();
-
 	public partial interface IStatusBarXEvents_Event
 	{
 		[DispId(-605)]
 		[method: ComVisible(false)]
 		event IStatusBarXEvents_OnCreateEventHandler OnCreate;
-	}
-
-	/// <summary>
-	/// Each instance serves a single subscription. The provider sets exactly one of its delegate
-	/// fields, so on any call only the matching method forwards and the others return without
-	/// effect.
-	/// </summary>
-	[ComVisible(false)]
-	public sealed class IStatusBarXEvents_SinkHelper : IStatusBarXEvents
-	{
-		public IStatusBarXEvents_OnClickEventHandler m_OnClickDelegate;
-
-		public IStatusBarXEvents_OnActivateEventHandler m_OnActivateDelegate;
-
-		public IStatusBarXEvents_OnDblClickEventHandler m_OnDblClickDelegate;
-
-		public IStatusBarXEvents_OnKeyPressEventHandler m_OnKeyPressDelegate;
-
-		public IStatusBarXEvents_OnDeactivateEventHandler m_OnDeactivateDelegate;
-
-		public IStatusBarXEvents_OnDestroyEventHandler m_OnDestroyDelegate;
-
-		public IStatusBarXEvents_OnPaintEventHandler m_OnPaintDelegate;
-
-		public IStatusBarXEvents_OnCreateEventHandler m_OnCreateDelegate;
-
-		/// <summary>
-		/// Holds the cookie from IConnectionPoint.Advise. It is 0 until the provider stores it
-		/// right after Advise, and the provider hands it back to Unadvise when this sink is
-		/// removed.
-		/// </summary>
-		public int m_dwCookie;
-
-		public void OnClick()
-		{
-			if (this.m_OnClickDelegate != null)
-			{
-				this.m_OnClickDelegate();
-				return;
-			}
-		}
-
-		public void OnActivate()
-		{
-			if (this.m_OnActivateDelegate != null)
-			{
-				this.m_OnActivateDelegate();
-				return;
-			}
-		}
-
-		public void OnDblClick()
-		{
-			if (this.m_OnDblClickDelegate != null)
-			{
-				this.m_OnDblClickDelegate();
-				return;
-			}
-		}
-
-		/// <summary>
-		/// Nothing is passed through here, because the matching delegate carries no key data.
-		/// </summary>
-		public void OnKeyPress()
-		{
-			if (this.m_OnKeyPressDelegate != null)
-			{
-				this.m_OnKeyPressDelegate();
-				return;
-			}
-		}
-
-		public void OnDeactivate()
-		{
-			if (this.m_OnDeactivateDelegate != null)
-			{
-				this.m_OnDeactivateDelegate();
-				return;
-			}
-		}
-
-		public void OnDestroy()
-		{
-			if (this.m_OnDestroyDelegate != null)
-			{
-				this.m_OnDestroyDelegate();
-				return;
-			}
-		}
-
-		public void OnPaint()
-		{
-			if (this.m_OnPaintDelegate != null)
-			{
-				this.m_OnPaintDelegate();
-				return;
-			}
-		}
-
-		public void OnCreate()
-		{
-			if (this.m_OnCreateDelegate != null)
-			{
-				this.m_OnCreateDelegate();
-				return;
-			}
-		}
-
-		/// <summary>
-		/// A new sink starts with cookie 0 and every handler null. The provider advises it before
-		/// storing its handler, so anything the control sends in that gap is ignored.
-		/// </summary>
-		internal IStatusBarXEvents_SinkHelper()
-		{
-			this.m_dwCookie = 0;
-			this.m_OnClickDelegate = null;
-			this.m_OnActivateDelegate = null;
-			this.m_OnDblClickDelegate = null;
-			this.m_OnKeyPressDelegate = null;
-			this.m_OnDeactivateDelegate = null;
-			this.m_OnDestroyDelegate = null;
-			this.m_OnPaintDelegate = null;
-			this.m_OnCreateDelegate = null;
-		}
 	}
 
 	internal sealed partial class IStatusBarXEvents_EventProvider : IStatusBarXEvents_Event, IDisposable
@@ -356,7 +204,7 @@ namespace MiteVo
 								// the next add back through Init.
 								if (num <= 1)
 								{
-									Marshal.ReleaseComObject(this.m_ConnectionPoint);
+									ConnectionPoints.Release(this.m_ConnectionPoint);
 									this.m_ConnectionPoint = null;
 									this.m_aEventSinkHelpers = null;
 									break;
@@ -426,7 +274,7 @@ namespace MiteVo
 								{
 									// The connection point is released only when this click sink
 									// was the sole entry left in the list.
-									Marshal.ReleaseComObject(this.m_ConnectionPoint);
+									ConnectionPoints.Release(this.m_ConnectionPoint);
 									this.m_ConnectionPoint = null;
 									this.m_aEventSinkHelpers = null;
 									break;
@@ -494,7 +342,7 @@ namespace MiteVo
 								this.m_ConnectionPoint.Unadvise(iStatusBarXEvents_SinkHelper.m_dwCookie);
 								if (num <= 1)
 								{
-									Marshal.ReleaseComObject(this.m_ConnectionPoint);
+									ConnectionPoints.Release(this.m_ConnectionPoint);
 									this.m_ConnectionPoint = null;
 									this.m_aEventSinkHelpers = null;
 									break;
@@ -561,7 +409,7 @@ namespace MiteVo
 								this.m_ConnectionPoint.Unadvise(iStatusBarXEvents_SinkHelper.m_dwCookie);
 								if (num <= 1)
 								{
-									Marshal.ReleaseComObject(this.m_ConnectionPoint);
+									ConnectionPoints.Release(this.m_ConnectionPoint);
 									this.m_ConnectionPoint = null;
 									this.m_aEventSinkHelpers = null;
 									break;
@@ -628,7 +476,7 @@ namespace MiteVo
 								{
 									// Releasing here leaves the provider with no connection; a
 									// later add of any event looks the connection point up afresh.
-									Marshal.ReleaseComObject(this.m_ConnectionPoint);
+									ConnectionPoints.Release(this.m_ConnectionPoint);
 									this.m_ConnectionPoint = null;
 									this.m_aEventSinkHelpers = null;
 									break;
@@ -695,7 +543,7 @@ namespace MiteVo
 								this.m_ConnectionPoint.Unadvise(iStatusBarXEvents_SinkHelper.m_dwCookie);
 								if (num <= 1)
 								{
-									Marshal.ReleaseComObject(this.m_ConnectionPoint);
+									ConnectionPoints.Release(this.m_ConnectionPoint);
 									this.m_ConnectionPoint = null;
 									this.m_aEventSinkHelpers = null;
 									break;
@@ -763,7 +611,7 @@ namespace MiteVo
 								this.m_ConnectionPoint.Unadvise(iStatusBarXEvents_SinkHelper.m_dwCookie);
 								if (num <= 1)
 								{
-									Marshal.ReleaseComObject(this.m_ConnectionPoint);
+									ConnectionPoints.Release(this.m_ConnectionPoint);
 									this.m_ConnectionPoint = null;
 									this.m_aEventSinkHelpers = null;
 									break;
@@ -831,7 +679,7 @@ namespace MiteVo
 								{
 									// When the last sink of any kind is removed, the connection
 									// point is released and both fields are reset.
-									Marshal.ReleaseComObject(this.m_ConnectionPoint);
+									ConnectionPoints.Release(this.m_ConnectionPoint);
 									this.m_ConnectionPoint = null;
 									this.m_aEventSinkHelpers = null;
 									break;
@@ -864,8 +712,26 @@ namespace MiteVo
 
 		public void Dispose()
 		{
-			this.Finalize();
+			this.Disconnect();
 			GC.SuppressFinalize(this);
+		}
+
+		/// <summary>
+		/// Unadvises every sink still connected and releases the connection point.
+		/// </summary>
+		~IStatusBarXEvents_EventProvider()
+		{
+			this.Disconnect();
+		}
+
+		private void Disconnect()
+		{
+			lock (this)
+			{
+				ConnectionPoints.UnadviseAll(this.m_ConnectionPoint, this.m_aEventSinkHelpers, sink => ((IStatusBarXEvents_SinkHelper)sink).m_dwCookie);
+				this.m_ConnectionPoint = null;
+				this.m_aEventSinkHelpers = null;
+			}
 		}
 	}
 }

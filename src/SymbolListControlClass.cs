@@ -62,5 +62,7 @@ namespace MiteVo {
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(13)]
         public virtual extern void DeleteList();
+        
+        public virtual extern event ISymbolListControlEvents_OnListFromServerEventHandler OnListFromServer;
     }
 }
