@@ -251,6 +251,7 @@ namespace MiteVo
     
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
     [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
+    [global::System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(global::MiteVo.IGenericDispatchEvents), typeof(global::MiteVo.IGenericDispatchEvents_EventProvider))]
     public interface IGenericDispatchEvents_Event
     {
         event IGenericDispatchEvents_OnClickEventHandler OnClick;
@@ -358,6 +359,7 @@ namespace MiteVo
     
     [global::System.Runtime.InteropServices.ComVisibleAttribute(false)]
     [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
+    [global::System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(global::MiteVo.IGenericNetRequestXEvents), typeof(global::MiteVo.IGenericNetRequestXEvents_EventProvider))]
     public interface IGenericNetRequestXEvents_Event
     {
         event IGenericNetRequestXEvents_OnClickEventHandler OnClick;

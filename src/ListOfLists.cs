@@ -17,6 +17,7 @@ namespace MiteVo
 	public delegate void IListOfListsEvents_OnUpdateEventHandler();
 
 	[ComVisible(true)]
+	[ComEventInterface(typeof(IListOfListsEvents), typeof(IListOfListsEvents_EventProvider))]
 	public interface IListOfListsEvents_Event
 	{
 		[DispId(1)]

@@ -16,6 +16,7 @@ namespace MiteVo
 	public delegate void IMiteVoXEvents_OnClickEventHandler();
 
 	[ComVisible(true)]
+	[ComEventInterface(typeof(IMiteVoXEvents), typeof(IMiteVoXEvents_EventProvider))]
 	public partial interface IMiteVoXEvents_Event
 	{
 		/// <summary>

@@ -17,6 +17,7 @@ namespace MiteVo
 	using System.Threading;
 
 	[ComVisible(true)]
+	[ComEventInterface(typeof(IStatusBarXEvents), typeof(IStatusBarXEvents_EventProvider))]
 	public partial interface IStatusBarXEvents_Event
 	{
 		/// <summary>

@@ -17,6 +17,7 @@ namespace MiteVo
 	public delegate void ISymbolListControlEvents_OnListFromServerEventHandler();
 
 	[ComVisible(true)]
+	[ComEventInterface(typeof(ISymbolListControlEvents), typeof(ISymbolListControlEvents_EventProvider))]
 	public interface ISymbolListControlEvents_Event
 	{
 		[DispId(5)]
