@@ -6,6 +6,7 @@ namespace MiteVo.Stubs
 	using System;
 	using System.Collections.Generic;
 	using System.Linq;
+	using System.Runtime.CompilerServices;
 	using System.Runtime.InteropServices;
 	using System.Runtime.InteropServices.ComTypes;
 
@@ -84,14 +85,26 @@ namespace MiteVo.Stubs
 
 	/// <summary>
 	/// The runtime's part for events on a control: read the ComEventInterface attribute of an
-	/// *_Event interface and create the event provider it names on the control.
+	/// *_Event interface and create the event provider it names on the control. Like the runtime,
+	/// it keeps one provider per control and event interface for as long as the control lives, so
+	/// the provider is not finalized, and its sinks unadvised, while handlers are attached.
 	/// </summary>
 	public static class EventProviders
 	{
+		private static readonly ConditionalWeakTable<object, Dictionary<Type, object>> Made = new ConditionalWeakTable<object, Dictionary<Type, object>>();
+
 		public static TEvent Create<TEvent>(object control)
 		{
-			var attribute = (ComEventInterfaceAttribute)Attribute.GetCustomAttribute(typeof(TEvent), typeof(ComEventInterfaceAttribute));
-			return (TEvent)Activator.CreateInstance(attribute.EventProvider, control);
+			var providers = Made.GetOrCreateValue(control);
+			lock (providers)
+			{
+				if (!providers.TryGetValue(typeof(TEvent), out object provider))
+				{
+					var attribute = (ComEventInterfaceAttribute)Attribute.GetCustomAttribute(typeof(TEvent), typeof(ComEventInterfaceAttribute));
+					providers[typeof(TEvent)] = provider = Activator.CreateInstance(attribute.EventProvider, control);
+				}
+				return (TEvent)provider;
+			}
 		}
 	}
 }

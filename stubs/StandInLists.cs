@@ -6,7 +6,6 @@ namespace MiteVo.Stubs
 
 	public sealed class StandInListOfLists : StandInControl<IListOfListsEvents>, ListOfLists
 	{
-		private IListOfListsEvents_Event provider;
 		private int pointer;
 
 		public List<StandInSymbolList> Lists { get; } = new List<StandInSymbolList>();
@@ -14,8 +13,8 @@ namespace MiteVo.Stubs
 		/// <summary>A handler reaches the control through its provider, as for a native one.</summary>
 		public event IListOfListsEvents_OnUpdateEventHandler OnUpdate
 		{
-			add => (this.provider ??= EventProviders.Create<IListOfListsEvents_Event>(this)).OnUpdate += value;
-			remove => (this.provider ??= EventProviders.Create<IListOfListsEvents_Event>(this)).OnUpdate -= value;
+			add => EventProviders.Create<IListOfListsEvents_Event>(this).OnUpdate += value;
+			remove => EventProviders.Create<IListOfListsEvents_Event>(this).OnUpdate -= value;
 		}
 
 		public StandInSymbolList NewList(string name)
@@ -35,7 +34,6 @@ namespace MiteVo.Stubs
 	public sealed class StandInSymbolList : StandInControl<ISymbolListControlEvents>, SymbolListControl
 	{
 		private readonly StandInListOfLists owner;
-		private ISymbolListControlEvents_Event provider;
 
 		public StandInSymbolList(StandInListOfLists owner, string name)
 		{
@@ -53,8 +51,8 @@ namespace MiteVo.Stubs
 
 		public event ISymbolListControlEvents_OnListFromServerEventHandler OnListFromServer
 		{
-			add => (this.provider ??= EventProviders.Create<ISymbolListControlEvents_Event>(this)).OnListFromServer += value;
-			remove => (this.provider ??= EventProviders.Create<ISymbolListControlEvents_Event>(this)).OnListFromServer -= value;
+			add => EventProviders.Create<ISymbolListControlEvents_Event>(this).OnListFromServer += value;
+			remove => EventProviders.Create<ISymbolListControlEvents_Event>(this).OnListFromServer -= value;
 		}
 
 		public void AddSymbol(string Symbol)
