@@ -20,11 +20,10 @@ namespace MiteVo
 	public partial interface IMiteVoXEvents_Event
 	{
 		/// <summary>
-		/// Negative dispatch IDs are the range COM reserves for standard members; the
-		/// alert-specific events further down use the small positive IDs 1 to 8 instead. Changing
-		/// any of these numbers would stop that event from reaching its handler.
+		/// Each event carries the DispId that IMiteVoXEvents gives its method of the same name,
+		/// which is the ID the control raises it under.
 		/// </summary>
-		[DispId(-600)]
+		[DispId(2)]
 		[method: ComVisible(false)]
 		event IMiteVoXEvents_OnClickEventHandler OnClick;
 	}
@@ -34,7 +33,7 @@ namespace MiteVo
 
 	public partial interface IMiteVoXEvents_Event
 	{
-		[DispId(-603)]
+		[DispId(1)]
 		[method: ComVisible(false)]
 		event IMiteVoXEvents_OnActivateEventHandler OnActivate;
 	}
@@ -44,7 +43,7 @@ namespace MiteVo
 
 	public partial interface IMiteVoXEvents_Event
 	{
-		[DispId(-601)]
+		[DispId(5)]
 		[method: ComVisible(false)]
 		event IMiteVoXEvents_OnDblClickEventHandler OnDblClick;
 	}
@@ -58,7 +57,7 @@ namespace MiteVo
 
 	public partial interface IMiteVoXEvents_Event
 	{
-		[DispId(-602)]
+		[DispId(11)]
 		[method: ComVisible(false)]
 		event IMiteVoXEvents_OnKeyPressEventHandler OnKeyPress;
 	}
@@ -68,7 +67,7 @@ namespace MiteVo
 
 	public partial interface IMiteVoXEvents_Event
 	{
-		[DispId(-604)]
+		[DispId(7)]
 		[method: ComVisible(false)]
 		event IMiteVoXEvents_OnDeactivateEventHandler OnDeactivate;
 	}
@@ -78,7 +77,7 @@ namespace MiteVo
 
 	public partial interface IMiteVoXEvents_Event
 	{
-		[DispId(-606)]
+		[DispId(6)]
 		[method: ComVisible(false)]
 		event IMiteVoXEvents_OnDestroyEventHandler OnDestroy;
 	}
@@ -88,7 +87,7 @@ namespace MiteVo
 
 	public partial interface IMiteVoXEvents_Event
 	{
-		[DispId(-607)]
+		[DispId(16)]
 		[method: ComVisible(false)]
 		event IMiteVoXEvents_OnPaintEventHandler OnPaint;
 	}
@@ -98,7 +97,7 @@ namespace MiteVo
 
 	public partial interface IMiteVoXEvents_Event
 	{
-		[DispId(-605)]
+		[DispId(3)]
 		[method: ComVisible(false)]
 		event IMiteVoXEvents_OnCreateEventHandler OnCreate;
 	}
@@ -108,7 +107,7 @@ namespace MiteVo
 
 	public partial interface IMiteVoXEvents_Event
 	{
-		[DispId(1)]
+		[DispId(50)]
 		[method: ComVisible(false)]
 		event IMiteVoXEvents_OnAlertSelectedEventHandler OnAlertSelected;
 	}
@@ -118,7 +117,7 @@ namespace MiteVo
 
 	public partial interface IMiteVoXEvents_Event
 	{
-		[DispId(2)]
+		[DispId(51)]
 		[method: ComVisible(false)]
 		event IMiteVoXEvents_OnNewAlertEventHandler OnNewAlert;
 	}
@@ -132,7 +131,7 @@ namespace MiteVo
 
 	public partial interface IMiteVoXEvents_Event
 	{
-		[DispId(3)]
+		[DispId(52)]
 		[method: ComVisible(false)]
 		event IMiteVoXEvents_OnCustomMenuItemEventHandler OnCustomMenuItem;
 	}
@@ -142,7 +141,7 @@ namespace MiteVo
 
 	public partial interface IMiteVoXEvents_Event
 	{
-		[DispId(4)]
+		[DispId(53)]
 		[method: ComVisible(false)]
 		event IMiteVoXEvents_OnWindowNameChangedEventHandler OnWindowNameChanged;
 	}
@@ -156,7 +155,7 @@ namespace MiteVo
 
 	public partial interface IMiteVoXEvents_Event
 	{
-		[DispId(5)]
+		[DispId(4)]
 		[method: ComVisible(false)]
 		event IMiteVoXEvents_OnContextSensitiveMenuItemEventHandler OnContextSensitiveMenuItem;
 	}
@@ -166,7 +165,7 @@ namespace MiteVo
 
 	public partial interface IMiteVoXEvents_Event
 	{
-		[DispId(6)]
+		[DispId(8)]
 		[method: ComVisible(false)]
 		event IMiteVoXEvents_OnBeforeModalEventHandler OnBeforeModal;
 	}
@@ -176,7 +175,7 @@ namespace MiteVo
 
 	public partial interface IMiteVoXEvents_Event
 	{
-		[DispId(7)]
+		[DispId(9)]
 		[method: ComVisible(false)]
 		event IMiteVoXEvents_OnAccountStatusChangedEventHandler OnAccountStatusChanged;
 	}
@@ -186,7 +185,7 @@ namespace MiteVo
 
 	public partial interface IMiteVoXEvents_Event
 	{
-		[DispId(8)]
+		[DispId(201)]
 		[method: ComVisible(false)]
 		event IMiteVoXEvents_OnOddsMakerDebugEventHandler OnOddsMakerDebug;
 	}

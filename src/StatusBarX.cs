@@ -21,59 +21,59 @@ namespace MiteVo
 	public partial interface IStatusBarXEvents_Event
 	{
 		/// <summary>
-		/// Negative dispatch IDs are the range COM reserves for standard members. Each event here
-		/// must keep the ID the status bar raises it under, or its handlers will never run.
+		/// Each event carries the DispId that IStatusBarXEvents gives its method of the same name,
+		/// which is the ID the status bar raises it under.
 		/// </summary>
-		[DispId(-600)]
+		[DispId(2)]
 		[method: ComVisible(false)]
 		event IStatusBarXEvents_OnClickEventHandler OnClick;
 	}
 
 	public partial interface IStatusBarXEvents_Event
 	{
-		[DispId(-603)]
+		[DispId(1)]
 		[method: ComVisible(false)]
 		event IStatusBarXEvents_OnActivateEventHandler OnActivate;
 	}
 
 	public partial interface IStatusBarXEvents_Event
 	{
-		[DispId(-601)]
+		[DispId(5)]
 		[method: ComVisible(false)]
 		event IStatusBarXEvents_OnDblClickEventHandler OnDblClick;
 	}
 
 	public partial interface IStatusBarXEvents_Event
 	{
-		[DispId(-602)]
+		[DispId(11)]
 		[method: ComVisible(false)]
 		event IStatusBarXEvents_OnKeyPressEventHandler OnKeyPress;
 	}
 
 	public partial interface IStatusBarXEvents_Event
 	{
-		[DispId(-604)]
+		[DispId(7)]
 		[method: ComVisible(false)]
 		event IStatusBarXEvents_OnDeactivateEventHandler OnDeactivate;
 	}
 
 	public partial interface IStatusBarXEvents_Event
 	{
-		[DispId(-606)]
+		[DispId(6)]
 		[method: ComVisible(false)]
 		event IStatusBarXEvents_OnDestroyEventHandler OnDestroy;
 	}
 
 	public partial interface IStatusBarXEvents_Event
 	{
-		[DispId(-607)]
+		[DispId(16)]
 		[method: ComVisible(false)]
 		event IStatusBarXEvents_OnPaintEventHandler OnPaint;
 	}
 
 	public partial interface IStatusBarXEvents_Event
 	{
-		[DispId(-605)]
+		[DispId(3)]
 		[method: ComVisible(false)]
 		event IStatusBarXEvents_OnCreateEventHandler OnCreate;
 	}

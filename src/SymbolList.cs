@@ -20,7 +20,7 @@ namespace MiteVo
 	[ComEventInterface(typeof(ISymbolListControlEvents), typeof(ISymbolListControlEvents_EventProvider))]
 	public interface ISymbolListControlEvents_Event
 	{
-		[DispId(5)]
+		[DispId(1)]
 		[method: ComVisible(false)]
 		event ISymbolListControlEvents_OnListFromServerEventHandler OnListFromServer;
 	}

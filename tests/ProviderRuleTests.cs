@@ -129,6 +129,20 @@ public class ProviderRuleTests
 		Assert.Equal(0, bar.Events.SinkCount);
 	}
 
+	[Theory]
+	[InlineData(typeof(IMiteVoXEvents_Event))]
+	[InlineData(typeof(IStatusBarXEvents_Event))]
+	[InlineData(typeof(ISymbolListControlEvents_Event))]
+	public void EachEventNamesTheDispIdItsControlRaisesItUnder(Type eventInterface)
+	{
+		var source = eventInterface.GetCustomAttribute<ComEventInterfaceAttribute>().SourceInterface;
+
+		foreach (var declared in eventInterface.GetEvents())
+		{
+			Assert.Equal(source.GetMethod(declared.Name).GetCustomAttribute<DispIdAttribute>().Value, declared.GetCustomAttribute<DispIdAttribute>().Value);
+		}
+	}
+
 	private delegate void KeyHandler(ref short key);
 
 	/// <summary>The first handler adds one to the key, the second doubles what it gets.</summary>
