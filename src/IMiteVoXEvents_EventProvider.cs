@@ -1085,11 +1085,11 @@ namespace MiteVo
             IConnectionPoint point = null;
             // This IID names the event interface the component fires. The one connection point
             // found for it is shared by every subscription this provider makes.
-            Guid gUID = new Guid("0c9def6b-cd05-41ab-a59c-abe760640775");
+            Guid riid = new Guid("0c9def6b-cd05-41ab-a59c-abe760640775");
             // A failed lookup throws here, before either field is assigned, so the provider stays
             // unconnected.
-            m_ConnectionPointContainer.FindConnectionPoint(ref gUID, out point);
-            m_ConnectionPoint = (IConnectionPoint) point;
+            m_ConnectionPointContainer.FindConnectionPoint(ref riid, out point);
+            m_ConnectionPoint = point;
             // A new empty list is created together with each lookup, so the list and the
             // connection point start out in step.
             m_aEventSinkHelpers = new ArrayList();

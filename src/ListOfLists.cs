@@ -95,7 +95,7 @@ namespace MiteVo
 			// If the container lacks this connection point, the call throws and m_ConnectionPoint
 			// stays null for a later retry.
 			this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out connectionPoint);
-			this.m_ConnectionPoint = (IConnectionPoint)connectionPoint;
+			this.m_ConnectionPoint = connectionPoint;
 			this.m_aEventSinkHelpers = new ArrayList();
 		}
 

@@ -129,7 +129,7 @@ namespace MiteVo
 			// If the container cannot supply this connection point, the call throws.
 			// m_ConnectionPoint is then still null, so the next add retries the lookup.
 			this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out connectionPoint);
-			this.m_ConnectionPoint = (IConnectionPoint)connectionPoint;
+			this.m_ConnectionPoint = connectionPoint;
 			// The list is created only here, so it exists exactly while a connection point is
 			// held.
 			this.m_aEventSinkHelpers = new ArrayList();

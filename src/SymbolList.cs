@@ -94,7 +94,7 @@ namespace MiteVo
 			// A failed lookup throws before m_ConnectionPoint is set, so it stays null and the
 			// next add retries.
 			this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out connectionPoint);
-			this.m_ConnectionPoint = (IConnectionPoint)connectionPoint;
+			this.m_ConnectionPoint = connectionPoint;
 			this.m_aEventSinkHelpers = new ArrayList();
 		}
 
