@@ -64,13 +64,13 @@ namespace MiteVo
                         Init();
                     }
                     IMiteVoXEvents_SinkHelper helper = new IMiteVoXEvents_SinkHelper();
-                    int num = 0;
+                    int cookie = 0;
                     // Advise hands the helper to the component as its event sink and returns a cookie
                     // that identifies this one connection.
-                    m_ConnectionPoint.Advise(helper, out num);
+                    m_ConnectionPoint.Advise(helper, out cookie);
                     // The cookie stored here is what remove later passes to Unadvise to end exactly
                     // this connection.
-                    helper.m_dwCookie = num;
+                    helper.m_dwCookie = cookie;
                     // Only this delegate field is set on the new helper, and every other one stays
                     // null. Each remove method relies on that null to skip helpers that belong to
                     // other events.
@@ -148,9 +148,9 @@ namespace MiteVo
                         Init();
                     }
                     IMiteVoXEvents_SinkHelper helper = new IMiteVoXEvents_SinkHelper();
-                    int num = 0;
-                    m_ConnectionPoint.Advise(helper, out num);
-                    helper.m_dwCookie = num;
+                    int cookie = 0;
+                    m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
                     helper.m_OnActivateDelegate = value;
                     m_aEventSinkHelpers.Add(helper);
                 }
@@ -214,9 +214,9 @@ namespace MiteVo
                         Init();
                     }
                     IMiteVoXEvents_SinkHelper helper = new IMiteVoXEvents_SinkHelper();
-                    int num = 0;
-                    m_ConnectionPoint.Advise(helper, out num);
-                    helper.m_dwCookie = num;
+                    int cookie = 0;
+                    m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
                     helper.m_OnAlertSelectedDelegate = value;
                     m_aEventSinkHelpers.Add(helper);
                 }
@@ -272,11 +272,11 @@ namespace MiteVo
                         Init();
                     }
                     IMiteVoXEvents_SinkHelper helper = new IMiteVoXEvents_SinkHelper();
-                    int num = 0;
+                    int cookie = 0;
                     // An exception from Advise leaves this method with the lock released and the new
                     // helper discarded.
-                    m_ConnectionPoint.Advise(helper, out num);
-                    helper.m_dwCookie = num;
+                    m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
                     helper.m_OnBeforeModalDelegate = value;
                     m_aEventSinkHelpers.Add(helper);
                 }
@@ -336,9 +336,9 @@ namespace MiteVo
                         Init();
                     }
                     IMiteVoXEvents_SinkHelper helper = new IMiteVoXEvents_SinkHelper();
-                    int num = 0;
-                    m_ConnectionPoint.Advise(helper, out num);
-                    helper.m_dwCookie = num;
+                    int cookie = 0;
+                    m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
                     helper.m_OnClickDelegate = value;
                     m_aEventSinkHelpers.Add(helper);
                 }
@@ -396,9 +396,9 @@ namespace MiteVo
                         Init();
                     }
                     IMiteVoXEvents_SinkHelper helper = new IMiteVoXEvents_SinkHelper();
-                    int num = 0;
-                    m_ConnectionPoint.Advise(helper, out num);
-                    helper.m_dwCookie = num;
+                    int cookie = 0;
+                    m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
                     helper.m_OnCreateDelegate = value;
                     m_aEventSinkHelpers.Add(helper);
                 }
@@ -456,9 +456,9 @@ namespace MiteVo
                         Init();
                     }
                     IMiteVoXEvents_SinkHelper helper = new IMiteVoXEvents_SinkHelper();
-                    int num = 0;
-                    m_ConnectionPoint.Advise(helper, out num);
-                    helper.m_dwCookie = num;
+                    int cookie = 0;
+                    m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
                     helper.m_OnCustomMenuItemDelegate = value;
                     m_aEventSinkHelpers.Add(helper);
                 }
@@ -515,9 +515,9 @@ namespace MiteVo
                         Init();
                     }
                     IMiteVoXEvents_SinkHelper helper = new IMiteVoXEvents_SinkHelper();
-                    int num = 0;
-                    m_ConnectionPoint.Advise(helper, out num);
-                    helper.m_dwCookie = num;
+                    int cookie = 0;
+                    m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
                     helper.m_OnDblClickDelegate = value;
                     m_aEventSinkHelpers.Add(helper);
                 }
@@ -575,9 +575,9 @@ namespace MiteVo
                         Init();
                     }
                     IMiteVoXEvents_SinkHelper helper = new IMiteVoXEvents_SinkHelper();
-                    int num = 0;
-                    m_ConnectionPoint.Advise(helper, out num);
-                    helper.m_dwCookie = num;
+                    int cookie = 0;
+                    m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
                     helper.m_OnDeactivateDelegate = value;
                     m_aEventSinkHelpers.Add(helper);
                 }
@@ -633,9 +633,9 @@ namespace MiteVo
                         Init();
                     }
                     IMiteVoXEvents_SinkHelper helper = new IMiteVoXEvents_SinkHelper();
-                    int num = 0;
-                    m_ConnectionPoint.Advise(helper, out num);
-                    helper.m_dwCookie = num;
+                    int cookie = 0;
+                    m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
                     helper.m_OnDestroyDelegate = value;
                     m_aEventSinkHelpers.Add(helper);
                 }
@@ -696,9 +696,9 @@ namespace MiteVo
                         Init();
                     }
                     IMiteVoXEvents_SinkHelper helper = new IMiteVoXEvents_SinkHelper();
-                    int num = 0;
-                    m_ConnectionPoint.Advise(helper, out num);
-                    helper.m_dwCookie = num;
+                    int cookie = 0;
+                    m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
                     helper.m_OnKeyPressDelegate = value;
                     m_aEventSinkHelpers.Add(helper);
                 }
@@ -758,9 +758,9 @@ namespace MiteVo
                         Init();
                     }
                     IMiteVoXEvents_SinkHelper helper = new IMiteVoXEvents_SinkHelper();
-                    int num = 0;
-                    m_ConnectionPoint.Advise(helper, out num);
-                    helper.m_dwCookie = num;
+                    int cookie = 0;
+                    m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
                     helper.m_OnNewAlertDelegate = value;
                     m_aEventSinkHelpers.Add(helper);
                 }
@@ -816,9 +816,9 @@ namespace MiteVo
                         Init();
                     }
                     IMiteVoXEvents_SinkHelper helper = new IMiteVoXEvents_SinkHelper();
-                    int num = 0;
-                    m_ConnectionPoint.Advise(helper, out num);
-                    helper.m_dwCookie = num;
+                    int cookie = 0;
+                    m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
                     helper.m_OnOddsMakerDebugDelegate = value;
                     m_aEventSinkHelpers.Add(helper);
                 }
@@ -876,9 +876,9 @@ namespace MiteVo
                         Init();
                     }
                     IMiteVoXEvents_SinkHelper helper = new IMiteVoXEvents_SinkHelper();
-                    int num = 0;
-                    m_ConnectionPoint.Advise(helper, out num);
-                    helper.m_dwCookie = num;
+                    int cookie = 0;
+                    m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
                     helper.m_OnPaintDelegate = value;
                     m_aEventSinkHelpers.Add(helper);
                 }
@@ -937,9 +937,9 @@ namespace MiteVo
                         Init();
                     }
                     IMiteVoXEvents_SinkHelper helper = new IMiteVoXEvents_SinkHelper();
-                    int num = 0;
-                    m_ConnectionPoint.Advise(helper, out num);
-                    helper.m_dwCookie = num;
+                    int cookie = 0;
+                    m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
                     helper.m_OnWindowNameChangedDelegate = value;
                     m_aEventSinkHelpers.Add(helper);
                 }
@@ -999,9 +999,9 @@ namespace MiteVo
                         Init();
                     }
                     IMiteVoXEvents_SinkHelper helper = new IMiteVoXEvents_SinkHelper();
-                    int num = 0;
-                    m_ConnectionPoint.Advise(helper, out num);
-                    helper.m_dwCookie = num;
+                    int cookie = 0;
+                    m_ConnectionPoint.Advise(helper, out cookie);
+                    helper.m_dwCookie = cookie;
                     helper.m_OnContextSensitiveMenuItemDelegate = value;
                     m_aEventSinkHelpers.Add(helper);
                 }

@@ -131,12 +131,12 @@ namespace MiteVo
 				{
 					if (this.m_aEventSinkHelpers != null)
 					{
-						// num counts the sinks before removal. For example, with two sinks the
-						// first remove keeps the connection, and the second, seeing num 1,
+						// count is the number of sinks before removal. For example, with two sinks
+						// the first remove keeps the connection, and the second, seeing count 1,
 						// releases it.
-						int num = this.m_aEventSinkHelpers.Count;
+						int count = this.m_aEventSinkHelpers.Count;
 						int i = 0;
-						while (i < num)
+						while (i < count)
 						{
 							IListOfListsEvents_SinkHelper iListOfListsEvents_SinkHelper = (IListOfListsEvents_SinkHelper)this.m_aEventSinkHelpers[i];
 							// Only the first sink whose handler equals value is removed; an
@@ -145,7 +145,7 @@ namespace MiteVo
 							{
 								this.m_aEventSinkHelpers.RemoveAt(i);
 								this.m_ConnectionPoint.Unadvise(iListOfListsEvents_SinkHelper.m_dwCookie);
-								if (num <= 1)
+								if (count <= 1)
 								{
 									ConnectionPoints.Release(this.m_ConnectionPoint);
 									this.m_ConnectionPoint = null;

@@ -181,12 +181,12 @@ namespace MiteVo
 					// remove then does nothing.
 					if (this.m_aEventSinkHelpers != null)
 					{
-						// num is the count before removal and includes sinks for all events. While
+						// count is the number of sinks before removal, across all events. While
 						// sinks for other events remain, it stays above 1 and the connection is
 						// kept.
-						int num = this.m_aEventSinkHelpers.Count;
+						int count = this.m_aEventSinkHelpers.Count;
 						int i = 0;
-						while (i < num)
+						while (i < count)
 						{
 							IStatusBarXEvents_SinkHelper iStatusBarXEvents_SinkHelper = (IStatusBarXEvents_SinkHelper)this.m_aEventSinkHelpers[i];
 							// Only sinks carrying an OnActivate handler are compared, using
@@ -199,11 +199,11 @@ namespace MiteVo
 								// first match goes, and the loop stops right after.
 								this.m_aEventSinkHelpers.RemoveAt(i);
 								this.m_ConnectionPoint.Unadvise(iStatusBarXEvents_SinkHelper.m_dwCookie);
-								// Example: with one OnActivate sink and one OnPaint sink, num is
+								// Example: with one OnActivate sink and one OnPaint sink, count is
 								// 2, so removing OnActivate keeps the connection. Removing OnPaint
-								// next finds num 1 and releases it, and nulling both fields sends
+								// next finds count 1 and releases it, and nulling both fields sends
 								// the next add back through Init.
-								if (num <= 1)
+								if (count <= 1)
 								{
 									ConnectionPoints.Release(this.m_ConnectionPoint);
 									this.m_ConnectionPoint = null;
@@ -260,9 +260,9 @@ namespace MiteVo
 				{
 					if (this.m_aEventSinkHelpers != null)
 					{
-						int num = this.m_aEventSinkHelpers.Count;
+						int count = this.m_aEventSinkHelpers.Count;
 						int i = 0;
-						while (i < num)
+						while (i < count)
 						{
 							IStatusBarXEvents_SinkHelper iStatusBarXEvents_SinkHelper = (IStatusBarXEvents_SinkHelper)this.m_aEventSinkHelpers[i];
 							// Only sinks holding a click handler equal to value can match; other
@@ -271,7 +271,7 @@ namespace MiteVo
 							{
 								this.m_aEventSinkHelpers.RemoveAt(i);
 								this.m_ConnectionPoint.Unadvise(iStatusBarXEvents_SinkHelper.m_dwCookie);
-								if (num <= 1)
+								if (count <= 1)
 								{
 									// The connection point is released only when this click sink
 									// was the sole entry left in the list.
@@ -330,9 +330,9 @@ namespace MiteVo
 				{
 					if (this.m_aEventSinkHelpers != null)
 					{
-						int num = this.m_aEventSinkHelpers.Count;
+						int count = this.m_aEventSinkHelpers.Count;
 						int i = 0;
-						while (i < num)
+						while (i < count)
 						{
 							IStatusBarXEvents_SinkHelper iStatusBarXEvents_SinkHelper = (IStatusBarXEvents_SinkHelper)this.m_aEventSinkHelpers[i];
 							// Only a matching create handler is removed, and only the first one
@@ -341,7 +341,7 @@ namespace MiteVo
 							{
 								this.m_aEventSinkHelpers.RemoveAt(i);
 								this.m_ConnectionPoint.Unadvise(iStatusBarXEvents_SinkHelper.m_dwCookie);
-								if (num <= 1)
+								if (count <= 1)
 								{
 									ConnectionPoints.Release(this.m_ConnectionPoint);
 									this.m_ConnectionPoint = null;
@@ -397,9 +397,9 @@ namespace MiteVo
 				{
 					if (this.m_aEventSinkHelpers != null)
 					{
-						int num = this.m_aEventSinkHelpers.Count;
+						int count = this.m_aEventSinkHelpers.Count;
 						int i = 0;
-						while (i < num)
+						while (i < count)
 						{
 							IStatusBarXEvents_SinkHelper iStatusBarXEvents_SinkHelper = (IStatusBarXEvents_SinkHelper)this.m_aEventSinkHelpers[i];
 							// A double-click sink is removed only when its stored delegate equals
@@ -408,7 +408,7 @@ namespace MiteVo
 							{
 								this.m_aEventSinkHelpers.RemoveAt(i);
 								this.m_ConnectionPoint.Unadvise(iStatusBarXEvents_SinkHelper.m_dwCookie);
-								if (num <= 1)
+								if (count <= 1)
 								{
 									ConnectionPoints.Release(this.m_ConnectionPoint);
 									this.m_ConnectionPoint = null;
@@ -464,16 +464,16 @@ namespace MiteVo
 				{
 					if (this.m_aEventSinkHelpers != null)
 					{
-						int num = this.m_aEventSinkHelpers.Count;
+						int count = this.m_aEventSinkHelpers.Count;
 						int i = 0;
-						while (i < num)
+						while (i < count)
 						{
 							IStatusBarXEvents_SinkHelper iStatusBarXEvents_SinkHelper = (IStatusBarXEvents_SinkHelper)this.m_aEventSinkHelpers[i];
 							if (iStatusBarXEvents_SinkHelper.m_OnDestroyDelegate != null && iStatusBarXEvents_SinkHelper.m_OnDestroyDelegate.Equals(value))
 							{
 								this.m_aEventSinkHelpers.RemoveAt(i);
 								this.m_ConnectionPoint.Unadvise(iStatusBarXEvents_SinkHelper.m_dwCookie);
-								if (num <= 1)
+								if (count <= 1)
 								{
 									// Releasing here leaves the provider with no connection; a
 									// later add of any event looks the connection point up afresh.
@@ -531,9 +531,9 @@ namespace MiteVo
 				{
 					if (this.m_aEventSinkHelpers != null)
 					{
-						int num = this.m_aEventSinkHelpers.Count;
+						int count = this.m_aEventSinkHelpers.Count;
 						int i = 0;
-						while (i < num)
+						while (i < count)
 						{
 							IStatusBarXEvents_SinkHelper iStatusBarXEvents_SinkHelper = (IStatusBarXEvents_SinkHelper)this.m_aEventSinkHelpers[i];
 							// Only deactivate handlers equal to value are matched; sinks for other
@@ -542,7 +542,7 @@ namespace MiteVo
 							{
 								this.m_aEventSinkHelpers.RemoveAt(i);
 								this.m_ConnectionPoint.Unadvise(iStatusBarXEvents_SinkHelper.m_dwCookie);
-								if (num <= 1)
+								if (count <= 1)
 								{
 									ConnectionPoints.Release(this.m_ConnectionPoint);
 									this.m_ConnectionPoint = null;
@@ -599,9 +599,9 @@ namespace MiteVo
 				{
 					if (this.m_aEventSinkHelpers != null)
 					{
-						int num = this.m_aEventSinkHelpers.Count;
+						int count = this.m_aEventSinkHelpers.Count;
 						int i = 0;
-						while (i < num)
+						while (i < count)
 						{
 							IStatusBarXEvents_SinkHelper iStatusBarXEvents_SinkHelper = (IStatusBarXEvents_SinkHelper)this.m_aEventSinkHelpers[i];
 							// Matching is by delegate equality, so removing needs the same target
@@ -610,7 +610,7 @@ namespace MiteVo
 							{
 								this.m_aEventSinkHelpers.RemoveAt(i);
 								this.m_ConnectionPoint.Unadvise(iStatusBarXEvents_SinkHelper.m_dwCookie);
-								if (num <= 1)
+								if (count <= 1)
 								{
 									ConnectionPoints.Release(this.m_ConnectionPoint);
 									this.m_ConnectionPoint = null;
@@ -667,16 +667,16 @@ namespace MiteVo
 				{
 					if (this.m_aEventSinkHelpers != null)
 					{
-						int num = this.m_aEventSinkHelpers.Count;
+						int count = this.m_aEventSinkHelpers.Count;
 						int i = 0;
-						while (i < num)
+						while (i < count)
 						{
 							IStatusBarXEvents_SinkHelper iStatusBarXEvents_SinkHelper = (IStatusBarXEvents_SinkHelper)this.m_aEventSinkHelpers[i];
 							if (iStatusBarXEvents_SinkHelper.m_OnPaintDelegate != null && iStatusBarXEvents_SinkHelper.m_OnPaintDelegate.Equals(value))
 							{
 								this.m_aEventSinkHelpers.RemoveAt(i);
 								this.m_ConnectionPoint.Unadvise(iStatusBarXEvents_SinkHelper.m_dwCookie);
-								if (num <= 1)
+								if (count <= 1)
 								{
 									// When the last sink of any kind is removed, the connection
 									// point is released and both fields are reset.

@@ -130,12 +130,12 @@ namespace MiteVo
 				{
 					if (this.m_aEventSinkHelpers != null)
 					{
-						// num is the count before removal. When it is 1, the matched sink was the
-						// last one, so the connection point is released and Init runs again on the
-						// next add.
-						int num = this.m_aEventSinkHelpers.Count;
+						// count is the number of sinks before removal. When it is 1, the matched
+						// sink was the last one, so the connection point is released and Init runs
+						// again on the next add.
+						int count = this.m_aEventSinkHelpers.Count;
 						int i = 0;
-						while (i < num)
+						while (i < count)
 						{
 							ISymbolListControlEvents_SinkHelper iSymbolListControlEvents_SinkHelper = (ISymbolListControlEvents_SinkHelper)this.m_aEventSinkHelpers[i];
 							// Delegate equality decides the match; a handler never added leaves
@@ -144,7 +144,7 @@ namespace MiteVo
 							{
 								this.m_aEventSinkHelpers.RemoveAt(i);
 								this.m_ConnectionPoint.Unadvise(iSymbolListControlEvents_SinkHelper.m_dwCookie);
-								if (num <= 1)
+								if (count <= 1)
 								{
 									ConnectionPoints.Release(this.m_ConnectionPoint);
 									this.m_ConnectionPoint = null;
