@@ -45,7 +45,6 @@ namespace MiteVo
 			if (this.m_OnUpdateDelegate != null)
 			{
 				this.m_OnUpdateDelegate();
-				return;
 			}
 		}
 
@@ -150,7 +149,6 @@ namespace MiteVo
 									ConnectionPoints.Release(this.m_ConnectionPoint);
 									this.m_ConnectionPoint = null;
 									this.m_aEventSinkHelpers = null;
-									break;
 								}
 								break;
 							}

@@ -248,7 +248,6 @@ namespace MiteVo
 			if (this.m_OnClickDelegate != null)
 			{
 				this.m_OnClickDelegate();
-				return;
 			}
 		}
 
@@ -257,7 +256,6 @@ namespace MiteVo
 			if (this.m_OnActivateDelegate != null)
 			{
 				this.m_OnActivateDelegate();
-				return;
 			}
 		}
 
@@ -266,7 +264,6 @@ namespace MiteVo
 			if (this.m_OnDblClickDelegate != null)
 			{
 				this.m_OnDblClickDelegate();
-				return;
 			}
 		}
 
@@ -280,7 +277,6 @@ namespace MiteVo
 			if (this.m_OnKeyPressDelegate != null)
 			{
 				this.m_OnKeyPressDelegate(ref KeyAscii);
-				return;
 			}
 		}
 
@@ -289,7 +285,6 @@ namespace MiteVo
 			if (this.m_OnDeactivateDelegate != null)
 			{
 				this.m_OnDeactivateDelegate();
-				return;
 			}
 		}
 
@@ -298,7 +293,6 @@ namespace MiteVo
 			if (this.m_OnDestroyDelegate != null)
 			{
 				this.m_OnDestroyDelegate();
-				return;
 			}
 		}
 
@@ -307,7 +301,6 @@ namespace MiteVo
 			if (this.m_OnPaintDelegate != null)
 			{
 				this.m_OnPaintDelegate();
-				return;
 			}
 		}
 
@@ -316,7 +309,6 @@ namespace MiteVo
 			if (this.m_OnCreateDelegate != null)
 			{
 				this.m_OnCreateDelegate();
-				return;
 			}
 		}
 
@@ -329,7 +321,6 @@ namespace MiteVo
 			if (this.m_OnAlertSelectedDelegate != null)
 			{
 				this.m_OnAlertSelectedDelegate(Alert);
-				return;
 			}
 		}
 
@@ -338,7 +329,6 @@ namespace MiteVo
 			if (this.m_OnNewAlertDelegate != null)
 			{
 				this.m_OnNewAlertDelegate(Alert);
-				return;
 			}
 		}
 
@@ -347,7 +337,6 @@ namespace MiteVo
 			if (this.m_OnCustomMenuItemDelegate != null)
 			{
 				this.m_OnCustomMenuItemDelegate(ItemName, Id);
-				return;
 			}
 		}
 
@@ -356,7 +345,6 @@ namespace MiteVo
 			if (this.m_OnWindowNameChangedDelegate != null)
 			{
 				this.m_OnWindowNameChangedDelegate();
-				return;
 			}
 		}
 
@@ -365,7 +353,6 @@ namespace MiteVo
 			if (this.m_OnContextSensitiveMenuItemDelegate != null)
 			{
 				this.m_OnContextSensitiveMenuItemDelegate(Target, Id);
-				return;
 			}
 		}
 
@@ -374,7 +361,6 @@ namespace MiteVo
 			if (this.m_OnBeforeModalDelegate != null)
 			{
 				this.m_OnBeforeModalDelegate(a);
-				return;
 			}
 		}
 
@@ -383,7 +369,6 @@ namespace MiteVo
 			if (this.m_OnAccountStatusChangedDelegate != null)
 			{
 				this.m_OnAccountStatusChangedDelegate();
-				return;
 			}
 		}
 
@@ -396,7 +381,6 @@ namespace MiteVo
 			if (this.m_OnOddsMakerDebugDelegate != null)
 			{
 				this.m_OnOddsMakerDebugDelegate(Text);
-				return;
 			}
 		}
 

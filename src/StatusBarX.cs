@@ -208,7 +208,6 @@ namespace MiteVo
 									ConnectionPoints.Release(this.m_ConnectionPoint);
 									this.m_ConnectionPoint = null;
 									this.m_aEventSinkHelpers = null;
-									break;
 								}
 								break;
 							}
@@ -278,7 +277,6 @@ namespace MiteVo
 									ConnectionPoints.Release(this.m_ConnectionPoint);
 									this.m_ConnectionPoint = null;
 									this.m_aEventSinkHelpers = null;
-									break;
 								}
 								break;
 							}
@@ -346,7 +344,6 @@ namespace MiteVo
 									ConnectionPoints.Release(this.m_ConnectionPoint);
 									this.m_ConnectionPoint = null;
 									this.m_aEventSinkHelpers = null;
-									break;
 								}
 								break;
 							}
@@ -413,7 +410,6 @@ namespace MiteVo
 									ConnectionPoints.Release(this.m_ConnectionPoint);
 									this.m_ConnectionPoint = null;
 									this.m_aEventSinkHelpers = null;
-									break;
 								}
 								break;
 							}
@@ -480,7 +476,6 @@ namespace MiteVo
 									ConnectionPoints.Release(this.m_ConnectionPoint);
 									this.m_ConnectionPoint = null;
 									this.m_aEventSinkHelpers = null;
-									break;
 								}
 								break;
 							}
@@ -547,7 +542,6 @@ namespace MiteVo
 									ConnectionPoints.Release(this.m_ConnectionPoint);
 									this.m_ConnectionPoint = null;
 									this.m_aEventSinkHelpers = null;
-									break;
 								}
 								break;
 							}
@@ -615,7 +609,6 @@ namespace MiteVo
 									ConnectionPoints.Release(this.m_ConnectionPoint);
 									this.m_ConnectionPoint = null;
 									this.m_aEventSinkHelpers = null;
-									break;
 								}
 								break;
 							}
@@ -683,7 +676,6 @@ namespace MiteVo
 									ConnectionPoints.Release(this.m_ConnectionPoint);
 									this.m_ConnectionPoint = null;
 									this.m_aEventSinkHelpers = null;
-									break;
 								}
 								break;
 							}

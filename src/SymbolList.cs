@@ -45,7 +45,6 @@ namespace MiteVo
 			if (this.m_OnListFromServerDelegate != null)
 			{
 				this.m_OnListFromServerDelegate();
-				return;
 			}
 		}
 
@@ -149,7 +148,6 @@ namespace MiteVo
 									ConnectionPoints.Release(this.m_ConnectionPoint);
 									this.m_ConnectionPoint = null;
 									this.m_aEventSinkHelpers = null;
-									break;
 								}
 								break;
 							}
