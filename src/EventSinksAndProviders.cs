@@ -54,9 +54,9 @@ namespace MiteVo {
         /// new value back to the native caller. Only the last sink the source calls decides the
         /// final value.
         /// </summary>
-        public void OnKeyPress(ref short a) {
+        public void OnKeyPress(ref short Key) {
             if ((this.m_OnKeyPressDelegate != null)) {
-                this.m_OnKeyPressDelegate(ref a);
+                this.m_OnKeyPressDelegate(ref Key);
             }
         }
 
@@ -64,9 +64,9 @@ namespace MiteVo {
         /// The string from the source goes to the handler unchanged. It may be null if the native
         /// side sends a null BSTR.
         /// </summary>
-        public void OnResult(string a) {
+        public void OnResult(string Result) {
             if ((this.m_OnResultDelegate != null)) {
-                this.m_OnResultDelegate(a);
+                this.m_OnResultDelegate(Result);
             }
         }
         
@@ -336,9 +336,9 @@ namespace MiteVo {
             }
         }
 
-        public void OnKeyPress(ref short a) {
+        public void OnKeyPress(ref short Key) {
             if ((this.m_OnKeyPressDelegate != null)) {
-                this.m_OnKeyPressDelegate(ref a);
+                this.m_OnKeyPressDelegate(ref Key);
             }
         }
 
@@ -668,9 +668,9 @@ namespace MiteVo {
         /// The key code is passed by reference, so a handler can change the value the native caller
         /// sees when the call returns.
         /// </summary>
-        public void OnKeyPress(ref short a) {
+        public void OnKeyPress(ref short Key) {
             if ((this.m_OnKeyPressDelegate != null)) {
-                this.m_OnKeyPressDelegate(ref a);
+                this.m_OnKeyPressDelegate(ref Key);
             }
         }
 

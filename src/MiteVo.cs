@@ -356,11 +356,11 @@ namespace MiteVo
 			}
 		}
 
-		public void OnBeforeModal(int a)
+		public void OnBeforeModal(int Handle)
 		{
 			if (this.m_OnBeforeModalDelegate != null)
 			{
-				this.m_OnBeforeModalDelegate(a);
+				this.m_OnBeforeModalDelegate(Handle);
 			}
 		}
 
